@@ -21,7 +21,7 @@ namespace Xprite
 		private frmMain f;
 
 
-		public void save(ref StreamWriter stream)
+		public void save(StreamWriter stream)
 		{
 			stream.WriteLine(arAsset.Count);
 			int c = default;
@@ -45,7 +45,7 @@ namespace Xprite
 
 		}
 
-		public bool load(ref StreamReader stream, ref frmAsset a)
+		public bool load(StreamReader stream, frmAsset a)
 		{
 			arAsset = new ArrayList();
 			arAssetTexID = new ArrayList();
@@ -325,7 +325,7 @@ namespace Xprite
 			arChildDepth[indexB] = i;
 		}
 
-		public object AssetCount
+		public int AssetCount
 		{
 			get
 			{

@@ -30,11 +30,23 @@ namespace Xprite
                 checked { frame++; }
             }
         }
-        public object graphix
+        public graphixClass_forForm graphix
         {
             get
             {
                 return this.g;
+            }
+            set
+            {
+                this.g = value;
+            }
+        }
+
+        public IndexedProperty<MainClass.PauseClass> pauseData
+        {
+            get
+            {
+                return new IndexedProperty<MainClass.PauseClass>(this.get_pauseData, this.set_pauseData);
             }
         }
 

@@ -83,7 +83,7 @@ public partial class mdiParent : Form
 					}
 					image = new Bitmap(sheetWidth, sheetHeight);
 					Graphics graphics = Graphics.FromImage(image);
-					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, IgnoreReturn: true);
+					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
 					int firstFrame = 0;
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
 					for (int frame = firstFrame; frame <= lastFrame; frame = checked(frame + 1))
@@ -101,7 +101,7 @@ public partial class mdiParent : Form
 							0
 						};
 						bool[] copyBack = new bool[3] { true, false, false };
-						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, IgnoreReturn: true);
+						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
 					text = Conversions.ToString(Operators.ConcatenateObject(text, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("horizontalCount:", NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null)), "\r\n"), "verticalCount:"), 1)));
@@ -118,7 +118,7 @@ public partial class mdiParent : Form
 					}
 					image = new Bitmap(sheetWidth, sheetHeight);
 					Graphics graphics = Graphics.FromImage(image);
-					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, IgnoreReturn: true);
+					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
 					int firstFrame = 0;
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
 					for (int frame = firstFrame; frame <= lastFrame; frame = checked(frame + 1))
@@ -136,7 +136,7 @@ public partial class mdiParent : Form
 							Operators.MultiplyObject(frame, NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null))
 						};
 						bool[] copyBack = new bool[3] { true, false, false };
-						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, IgnoreReturn: true);
+						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
 					text = Conversions.ToString(Operators.ConcatenateObject(text, Operators.ConcatenateObject("horizontalCount:" + Conversions.ToString(1) + "\r\n" + "verticalCount:", NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))));
@@ -170,7 +170,7 @@ public partial class mdiParent : Form
 					}
 					image = new Bitmap(sheetWidth, sheetHeight);
 					Graphics graphics = Graphics.FromImage(image);
-					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, IgnoreReturn: true);
+					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
 					for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
 					{
@@ -187,7 +187,7 @@ public partial class mdiParent : Form
 							Operators.MultiplyObject(frame / columns, NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null))
 						};
 						bool[] copyBack = new bool[3] { true, false, false };
-						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, IgnoreReturn: true);
+						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
 					text = text + "horizontalCount:" + Conversions.ToString(columns) + "\r\n" + "verticalCount:" + Conversions.ToString(Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) / columns);
@@ -219,7 +219,7 @@ public partial class mdiParent : Form
 	{
 		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
 		{
-			NewLateBinding.LateCall(MainClass.Ins, null, "SubmitRedo", new object[0], null, null, null, IgnoreReturn: true);
+			NewLateBinding.LateCall(MainClass.Ins, null, "SubmitRedo", new object[0], null, null, null, true);
 		}
 	}
 
@@ -238,13 +238,13 @@ public partial class mdiParent : Form
 		OpenFileDialog openFileDialog = new OpenFileDialog();
 		openFileDialog.Filter = "PNGファイル|*.png|BMPファイル|*.bmp";
 		openFileDialog.Title = "Xprite - 連番画像をインポート";
-		if (openFileDialog.ShowDialog() != DialogResult.OK || Operators.CompareString(openFileDialog.FileName, null, TextCompare: false) == 0)
+		if (openFileDialog.ShowDialog() != DialogResult.OK || Operators.CompareString(openFileDialog.FileName, null, false) == 0)
 		{
 			openFileDialog.Dispose();
 			return;
 		}
 		string basePath = Strings.Mid(openFileDialog.FileName, 1, checked(Strings.InStrRev(openFileDialog.FileName, ".") - 1));
-		if (Operators.CompareString(Strings.Right(basePath, 1), "0", TextCompare: false) != 0)
+		if (Operators.CompareString(Strings.Right(basePath, 1), "0", false) != 0)
 		{
 			Interaction.MsgBox("基準画像は、末尾に「0」が必要です。", MsgBoxStyle.OkOnly, "Xprite");
 			openFileDialog.Dispose();
@@ -299,7 +299,7 @@ public partial class mdiParent : Form
 			int imageIndex = 0;
 			while (index <= lastFrame)
 			{
-				if (Operators.ConditionalCompareObjectGreater(index + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text), Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1), TextCompare: false))
+				if (Operators.ConditionalCompareObjectGreater(index + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text), Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1), false))
 				{
 					break;
 				}
@@ -336,6 +336,258 @@ public partial class mdiParent : Form
 		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
 		{
 			((MainClass)MainClass.Ins).isChildPriority = 親子関係を反映するToolStripMenuItem.Checked;
+		}
+	}
+
+	private void ガイドを表示ToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
+	{
+		if (IsNotInitialized())
+		{
+			return;
+		}
+		NewLateBinding.LateSetComplex(MainClass.Ins, null, "isGuid", new object[1] { ガイドを表示ToolStripMenuItem.Checked }, null, null, false, true);
+		RedrawCurrentFrame();
+	}
+
+	private void キーフレームを表示ToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
+	{
+		if (IsNotInitialized())
+		{
+			return;
+		}
+		NewLateBinding.LateSetComplex(MainClass.Ins, null, "isKeyFrame", new object[1] { キーフレームを表示ToolStripMenuItem.Checked }, null, null, false, true);
+		RedrawCurrentFrame();
+	}
+
+	private void btnSquare_Click(object sender, EventArgs e)
+	{
+		if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null))))
+		{
+			btnSquare.Checked = false;
+			return;
+		}
+		if (btnSquare.Checked)
+		{
+			NewLateBinding.LateSetComplex(MainClass.Ins, null, "isSquare", new object[1] { true }, null, null, false, true);
+		}
+		else
+		{
+			NewLateBinding.LateSetComplex(MainClass.Ins, null, "isSquare", new object[1] { false }, null, null, false, true);
+		}
+		ノード矩形を表示ToolStripMenuItem.Checked = Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isSquare", new object[0], null, null, null));
+		RedrawCurrentFrame();
+	}
+
+	private void cmdFPS_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		int interval = 33;
+		if (cmdFPS.SelectedIndex == 1)
+		{
+			interval = 16;
+		}
+		tmrPlay.Interval = interval;
+	}
+
+	private void cmdFPS_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void やり直すToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
+		{
+			NewLateBinding.LateCall(MainClass.Ins, null, "SubmitUndo", new object[0], null, null, null, true);
+		}
+	}
+
+	private void 色設定ToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		ColorDialog colorDialog = new ColorDialog();
+		colorDialog.Color = (Color)NewLateBinding.LateGet(MainClass.Ins, null, "bgColor", new object[0], null, null, null);
+		lblStatus.Text = "背景色を選択してください";
+		if (colorDialog.ShowDialog() == DialogResult.OK)
+		{
+			NewLateBinding.LateSetComplex(MainClass.Ins, null, "bgColor", new object[1] { colorDialog.Color }, null, null, false, true);
+		}
+		colorDialog.Dispose();
+		colorDialog = new ColorDialog();
+		colorDialog.Color = (Color)NewLateBinding.LateGet(MainClass.Ins, null, "guidColor", new object[0], null, null, null);
+		lblStatus.Text = "ガイド色を選択してください";
+		if (colorDialog.ShowDialog() == DialogResult.OK)
+		{
+			NewLateBinding.LateSetComplex(MainClass.Ins, null, "guidColor", new object[1] { colorDialog.Color }, null, null, false, true);
+		}
+		colorDialog.Dispose();
+		lblStatus.Text = "";
+		saveSetting();
+		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
+		{
+			RedrawCurrentFrame();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+	private void GIFエクスポートToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		if (Conversions.ToBoolean(Operators.NotObject(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null))))
+		{
+			return;
+		}
+		SaveFileDialog saveFileDialog = new SaveFileDialog();
+		saveFileDialog.CheckPathExists = true;
+		saveFileDialog.Filter = "GIF|*.gif";
+		saveFileDialog.InitialDirectory = cd;
+		saveFileDialog.Title = "Xprite - GIFエクスポート";
+		if (saveFileDialog.ShowDialog() != DialogResult.OK)
+		{
+			saveFileDialog.Dispose();
+			return;
+		}
+		string fileName = saveFileDialog.FileName;
+		saveFileDialog.Dispose();
+		lblStatus.Text = "エクスポート中 " + myPath;
+		dlgGeneralExportSetting dlgGeneralExportSetting = new dlgGeneralExportSetting();
+		if (dlgGeneralExportSetting.ShowDialog() != DialogResult.OK)
+		{
+			dlgGeneralExportSetting.Dispose();
+			lblStatus.Text = "";
+			return;
+		}
+		bool isChecked = dlgGeneralExportSetting.chkTrim.Checked;
+		if (isChecked)
+		{
+			TrimmingOperation();
+		}
+		dlgGeneralExportSetting.Dispose();
+		NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
+		Enabled = false;
+		object bgColor = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "bgColor", new object[0], null, null, null));
+		int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
+		Bitmap[] frames = new Bitmap[checked(lastFrame + 1)];
+		for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
+		{
+			object frameObject = NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2] { frame, bgColor }, null, null, new bool[2] { true, false });
+			frames[frame] = new Bitmap((Bitmap)frameObject);
+			lblStatus.Text = "エクスポート中 " + Conversions.ToString(frame) + "/" + Conversions.ToString(lastFrame);
+			MyProject.Application.DoEvents();
+		}
+		ushort delayTime = 3;
+		if (cmdFPS.SelectedIndex == 1)
+		{
+			delayTime = 2;
+		}
+		((MainClass)MainClass.Ins).SaveAnimatedGif(fileName, frames, delayTime, 0);
+		for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
+		{
+			frames[frame].Dispose();
+		}
+		Enabled = true;
+		if (isChecked)
+		{
+			((MainClass)MainClass.Ins).undo.Undo();
+		}
+		lblStatus.Text = "エクスポートしました";
+	}
+
+	private void WOLFRPGエディター向けエクスポートToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		export_WolfRPG();
+	}
+
+	private void 吉里吉里KAG向けエクスポートToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		export_WolfRPG();
+	}
+
+	private void HTMLヘルプを表示ToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		Process.Start(MyProject.Application.Info.DirectoryPath + "\\help\\index.html");
+	}
+
+	private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		Interaction.MsgBox("Xprite Ver." + (MY_VERSION / 100.0).ToString("0.00"), MsgBoxStyle.OkOnly, "バージョン情報");
+	}
+
+	private void tmrDownload_Tick(object sender, EventArgs e)
+	{
+		string adFile = MyProject.Application.Info.DirectoryPath + "\\ad";
+		tickCount = checked(tickCount + 1);
+		if (tickCount == 1)
+		{
+			if (currentVer > MY_VERSION)
+			{
+				ToolStripStatusLabel1.Text = "新しいバージョンがあります";
+				ToolStripStatusLabel2.Text = "ダウンロードページへ";
+				Notification.Visible = true;
+			}
+			if (Operators.CompareString(adIMG, "", false) == 0)
+			{
+				tmrDownload.Enabled = false;
+				return;
+			}
+			string url = adIMG;
+			w.downloadFile(ref url, ref adFile);
+			return;
+		}
+		string downloadStat = w.downloadStat;
+		if (Operators.CompareString(downloadStat, "completed", false) == 0)
+		{
+			tmrDownload.Enabled = false;
+			try
+			{
+				MemoryStream memoryStream = new MemoryStream(File.ReadAllBytes(adFile));
+				ToolStripStatusLabel3.Image = Image.FromStream(memoryStream);
+				adArea.Visible = true;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+		}
+		else if (Strings.InStr(downloadStat, "stop", CompareMethod.Binary) == 1 || tickCount > 60)
+		{
+			tmrDownload.Enabled = false;
+		}
+	}
+
+	private void ToolStripStatusLabel2_Click(object sender, EventArgs e)
+	{
+		Process.Start(versionPath);
+	}
+
+	private void ToolStripStatusLabel2_MouseEnter(object sender, EventArgs e)
+	{
+		Notification.Cursor = Cursors.Hand;
+		ToolStripStatusLabel2.Font = new Font(ToolStripStatusLabel2.Font, FontStyle.Underline);
+	}
+
+	private void ToolStripStatusLabel2_MouseLeave(object sender, EventArgs e)
+	{
+		Notification.Cursor = Cursors.Default;
+		ToolStripStatusLabel2.Font = new Font(ToolStripStatusLabel2.Font, FontStyle.Regular);
+	}
+
+	private void ToolStripStatusLabel4_MouseEnter(object sender, EventArgs e)
+	{
+		adClose_in = true;
+	}
+
+	private void ToolStripStatusLabel4_MouseLeave(object sender, EventArgs e)
+	{
+		adClose_in = false;
+	}
+
+	private void adArea_Click(object sender, EventArgs e)
+	{
+		if (adClose_in)
+		{
+			adArea.Visible = false;
+		}
+		else
+		{
+			Process.Start(adPath);
 		}
 	}
 }

@@ -5,30 +5,6 @@ using System.Collections;
 namespace Xprite
 {
 	public partial class MainClass:IDisposable{
-		mdiParent p;
-
-		//canvas
-		public int guidX=0,guidY=0;
-		public int canvasW=0,canvasH=0;
-
-		public int frameIndex{
-			get;
-			set;
-		}
-		public float totalSec{
-			get;
-			set;
-		}
-		public double outlineWidth=2;
-
-		ArrayList pauses;//actor
-		ArrayList[] userData;//userdata
-		int nowFrame;
-		public bool isBakedFK=false, isOutline=false;
-
-		public static object Ins{
-			get{return frmFrame.Ins;}
-		}
 
 		public bool load_97(string path)
 		{

@@ -70,7 +70,6 @@ namespace Xprite{
             // btnUp
             // 
             this.btnUp.BackColor = System.Drawing.Color.White;
-            this.btnUp.Image = ((System.Drawing.Image)(resources.GetObject("btnUp.Image")));
             this.btnUp.Location = new System.Drawing.Point(0, 0);
             this.btnUp.Name = "btnUp";
             this.btnUp.Size = new System.Drawing.Size(32, 33);
@@ -80,7 +79,6 @@ namespace Xprite{
             // btnDown
             // 
             this.btnDown.BackColor = System.Drawing.Color.White;
-            this.btnDown.Image = ((System.Drawing.Image)(resources.GetObject("btnDown.Image")));
             this.btnDown.Location = new System.Drawing.Point(33, 0);
             this.btnDown.Name = "btnDown";
             this.btnDown.Size = new System.Drawing.Size(32, 33);
@@ -90,7 +88,6 @@ namespace Xprite{
             // btnSetChild
             // 
             this.btnSetChild.BackColor = System.Drawing.Color.White;
-            this.btnSetChild.Image = ((System.Drawing.Image)(resources.GetObject("btnSetChild.Image")));
             this.btnSetChild.Location = new System.Drawing.Point(66, 0);
             this.btnSetChild.Name = "btnSetChild";
             this.btnSetChild.Size = new System.Drawing.Size(32, 33);
@@ -100,7 +97,6 @@ namespace Xprite{
             // btnReleaseChild
             // 
             this.btnReleaseChild.BackColor = System.Drawing.Color.White;
-            this.btnReleaseChild.Image = ((System.Drawing.Image)(resources.GetObject("btnReleaseChild.Image")));
             this.btnReleaseChild.Location = new System.Drawing.Point(99, 0);
             this.btnReleaseChild.Name = "btnReleaseChild";
             this.btnReleaseChild.Size = new System.Drawing.Size(32, 33);
@@ -110,7 +106,6 @@ namespace Xprite{
             // btnDelete
             // 
             this.btnDelete.BackColor = System.Drawing.Color.White;
-            this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
             this.btnDelete.Location = new System.Drawing.Point(166, 0);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(32, 33);
@@ -120,7 +115,6 @@ namespace Xprite{
             // btnRig
             // 
             this.btnRig.BackColor = System.Drawing.Color.White;
-            this.btnRig.Image = ((System.Drawing.Image)(resources.GetObject("btnRig.Image")));
             this.btnRig.Location = new System.Drawing.Point(132, 0);
             this.btnRig.Name = "btnRig";
             this.btnRig.Size = new System.Drawing.Size(32, 33);
@@ -140,7 +134,6 @@ namespace Xprite{
             this.Controls.Add(this.btnUp);
             this.Controls.Add(this.lblStart);
             this.Controls.Add(this._lstAsset);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmAsset";
             this.Text = "ノードリスト";
             this.TopMost = true;

@@ -17,7 +17,7 @@ namespace Xprite{
         private mdiParent p;
 
         public bool isInit;
-        public void init(ref AssetClass asset, ref mdiParent parent)
+        public void init(ref AssetClass asset, mdiParent parent)
         {
             _lstAsset.SelectedIndex = -1;
             a = asset;
@@ -52,7 +52,7 @@ namespace Xprite{
             InitializeComponent();
         }
 
-        public object lstAsset {
+        public ListBox lstAsset {
             get { return _lstAsset; }
         }
 

@@ -51,6 +51,39 @@ namespace Xprite {
         //for fx rendering
         private const double PI = System.Math.PI;
 
+        public graphixClass_forForm(ref byte depth, ref System.Collections.ArrayList picBoxes, ref Form owner) {
+            this._frm = owner;
+            this._picBox = picBoxes;
+            this._ctrl = new Bitmap[picBoxes.Count];
+            this._g = new Graphics[picBoxes.Count];
+            this._texCount = depth;
+            this._tex = new Bitmap[depth];
+            this._texShadow = new Bitmap[depth];
+            this._trans = new Graphics[depth];
+            this._texName = new string[depth];
+            this._texEnable = new bool[depth];
+            this._p = new Pen(Color.Black);
+            this._b = new SolidBrush(Color.Black);
+            this._key = Color.FromArgb(255, 255, 0, 255);
+            this._fnt = new Font(FontFamily.GenericSansSerif, 9);
+            this._cMatrix = new System.Drawing.Imaging.ColorMatrix();
+            this._iAttr = new System.Drawing.Imaging.ImageAttributes();
+            this.transMatrix = new matrix22Class();
+            this.transMatrix.invertPrepare();
+            this.rigR = 16;
+            //effect texture : a blank triangle (0,0)-(64,0)-(0,64) tinted by setColor
+            this.fixedRect = new Rectangle(0, 0, 64, 64);
+            this.fixedPoints = new Point[] { new Point(0, 0), new Point(64, 0), new Point(0, 64) };
+            this.fxCount = 1;
+            this._fxTex = new Bitmap[this.fxCount * 2];
+            for (int i = 0; i <= this._fxTex.Length - 1; i++) {
+                this._fxTex[i] = new Bitmap(64, 64);
+                using (Graphics fxG = Graphics.FromImage(this._fxTex[i])) {
+                    fxG.FillPolygon(Brushes.White, this.fixedPoints);
+                }
+            }
+        }
+
         public void drawEffect(int fxType, Point[] ps, float A, float R, float G ,float B) {
             if (fxType ==-1) { return; }
             //draw triangle
@@ -698,6 +731,14 @@ namespace Xprite {
                 if (this._tex[texIndex] == null) { return 0; }
                 return System.Convert.ToDouble(this._tex[texIndex].Height);
             }
+        }
+        public IndexedProperty<object> texWidth
+        {
+            get { return new IndexedProperty<object>(get_texWidth, null); }
+        }
+        public IndexedProperty<object> texHeight
+        {
+            get { return new IndexedProperty<object>(get_texHeight, null); }
         }
         public object get_texPath(int texIndex)
         {

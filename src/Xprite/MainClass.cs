@@ -203,7 +203,7 @@ namespace Xprite
                     }
 
                     //frmAsset画像自動取得
-                    if (Operators.ConditionalCompareObjectEqual(((frmAsset)frmAsset.Ins).a.load(sr, frmAsset.Ins), false, false))
+                    if (Operators.ConditionalCompareObjectEqual(((frmAsset)frmAsset.Ins).a.load(sr, (frmAsset)frmAsset.Ins), false, false))
                     {
                         sr.Close();
                         return false;

@@ -326,7 +326,6 @@ namespace Xprite
 			//
 			this.picColor.BackColor = global::System.Drawing.Color.White;
 			this.picColor.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-			this.picColor.Image = (global::System.Drawing.Image)resources.GetObject("picColor.Image");
 			this.picColor.Location = new global::System.Drawing.Point(8, 154);
 			this.picColor.Name = "picColor";
 			this.picColor.Size = new global::System.Drawing.Size(40, 59);
@@ -466,7 +465,6 @@ namespace Xprite
 			this.Controls.Add(this._txtB);
 			this.Controls.Add(this.Label7);
 			this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.Icon = (global::System.Drawing.Icon)resources.GetObject("$this.Icon");
 			this.MaximizeBox = false;
 			this.Name = "frmConsole";
 			this.Text = "ノード情報";
@@ -1075,7 +1073,7 @@ namespace Xprite
 		}
 		
 		private static frmConsole _ins;
-		public void init(ref mdiParent parent)
+		public void init(mdiParent parent)
 		{
 			if (isInit)
 			{

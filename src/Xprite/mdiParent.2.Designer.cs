@@ -5,6 +5,7 @@ namespace Xprite
 {
     public partial class mdiParent : System.Windows.Forms.Form
     {
+        private System.Windows.Forms.ToolStripMenuItem _ガイドを表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem ガイドを表示ToolStripMenuItem
         {
             get { return _ガイドを表示ToolStripMenuItem; }
@@ -26,6 +27,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _常に補間フレームを表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 常に補間フレームを表示ToolStripMenuItem
         {
             get { return _常に補間フレームを表示ToolStripMenuItem; }
@@ -47,6 +49,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _選択ノード以外を半透明で表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 選択ノード以外を半透明で表示ToolStripMenuItem
         {
             get { return _選択ノード以外を半透明で表示ToolStripMenuItem; }
@@ -68,6 +71,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _ハンドルUIを表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem ハンドルUIを表示ToolStripMenuItem
         {
             get { return _ハンドルUIを表示ToolStripMenuItem; }
@@ -93,6 +97,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _ノード矩形を表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem ノード矩形を表示ToolStripMenuItem
         {
             get { return _ノード矩形を表示ToolStripMenuItem; }
@@ -114,6 +119,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator9;
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator9
         {
             get { return _ToolStripSeparator9; }
@@ -125,6 +131,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _オンラインコミュニティへToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem オンラインコミュニティへToolStripMenuItem
         {
             get { return _オンラインコミュニティへToolStripMenuItem; }
@@ -146,6 +153,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _ホームページへToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem ホームページへToolStripMenuItem
         {
             get { return _ホームページへToolStripMenuItem; }
@@ -167,6 +175,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _リグを表示ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem リグを表示ToolStripMenuItem
         {
             get { return _リグを表示ToolStripMenuItem; }
@@ -188,6 +197,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _opMenu;
         internal virtual System.Windows.Forms.ToolStripMenuItem opMenu
         {
             get { return _opMenu; }
@@ -199,6 +209,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _OmniScale;
         internal virtual System.Windows.Forms.ToolStripMenuItem OmniScale
         {
             get { return _OmniScale; }
@@ -220,6 +231,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _OmniFrame;
         internal virtual System.Windows.Forms.ToolStripMenuItem OmniFrame
         {
             get { return _OmniFrame; }
@@ -241,6 +253,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _Trimming;
         internal virtual System.Windows.Forms.ToolStripMenuItem Trimming
         {
             get { return _Trimming; }
@@ -262,6 +275,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _bakeFK;
         internal virtual System.Windows.Forms.ToolStripMenuItem bakeFK
         {
             get { return _bakeFK; }
@@ -283,6 +297,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _FK補間を行うToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem FK補間を行うToolStripMenuItem
         {
             get { return _FK補間を行うToolStripMenuItem; }
@@ -304,6 +319,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _アセットマッパーToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem アセットマッパーToolStripMenuItem
         {
             get { return _アセットマッパーToolStripMenuItem; }
@@ -325,6 +341,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _親子関係を反映するToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 親子関係を反映するToolStripMenuItem
         {
             get { return _親子関係を反映するToolStripMenuItem; }
@@ -346,6 +363,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripButton _btnIsParent;
         internal virtual System.Windows.Forms.ToolStripButton btnIsParent
         {
             get { return _btnIsParent; }
@@ -367,6 +385,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _effectMenu;
         internal virtual System.Windows.Forms.ToolStripMenuItem effectMenu
         {
             get { return _effectMenu; }
@@ -378,6 +397,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _輪郭線ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 輪郭線ToolStripMenuItem
         {
             get { return _輪郭線ToolStripMenuItem; }
@@ -399,6 +419,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _軌跡ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 軌跡ToolStripMenuItem
         {
             get { return _軌跡ToolStripMenuItem; }
@@ -420,6 +441,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _描画補間モード設定ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 描画補間モード設定ToolStripMenuItem
         {
             get { return _描画補間モード設定ToolStripMenuItem; }
@@ -441,6 +463,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _遅延オフセット設定ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 遅延オフセット設定ToolStripMenuItem
         {
             get { return _遅延オフセット設定ToolStripMenuItem; }
@@ -462,6 +485,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripButton _btnPause;
         internal virtual System.Windows.Forms.ToolStripButton btnPause
         {
             get { return _btnPause; }
@@ -483,6 +507,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripButton _btnRendering;
         internal virtual System.Windows.Forms.ToolStripButton btnRendering
         {
             get { return _btnRendering; }
@@ -504,6 +529,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _XMLエクスポート上級者向けToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem XMLエクスポート上級者向けToolStripMenuItem
         {
             get { return _XMLエクスポート上級者向けToolStripMenuItem; }
@@ -525,6 +551,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _スプライトシートエクスポートToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem スプライトシートエクスポートToolStripMenuItem
         {
             get { return _スプライトシートエクスポートToolStripMenuItem; }
@@ -546,6 +573,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _やり直すToolStripMenuItem1;
         internal virtual System.Windows.Forms.ToolStripMenuItem やり直すToolStripMenuItem1
         {
             get { return _やり直すToolStripMenuItem1; }
@@ -567,6 +595,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _オート目パチToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem オート目パチToolStripMenuItem
         {
             get { return _オート目パチToolStripMenuItem; }
@@ -578,6 +607,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator11;
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator11
         {
             get { return _ToolStripSeparator11; }
@@ -589,6 +619,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _WOLFRPGエディター用コモンを入手無料ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem WOLFRPGエディター用コモンを入手無料ToolStripMenuItem
         {
             get { return _WOLFRPGエディター用コモンを入手無料ToolStripMenuItem; }
@@ -610,6 +641,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _吉里吉里KAG向けプラグインを入手無料ToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 吉里吉里KAG向けプラグインを入手無料ToolStripMenuItem
         {
             get { return _吉里吉里KAG向けプラグインを入手無料ToolStripMenuItem; }
@@ -631,6 +663,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator12;
         internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator12
         {
             get { return _ToolStripSeparator12; }
@@ -642,6 +675,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _menuImportAnim;
         internal virtual System.Windows.Forms.ToolStripMenuItem menuImportAnim
         {
             get { return _menuImportAnim; }
@@ -663,6 +697,7 @@ namespace Xprite
             }
         }
 
+        private System.Windows.Forms.ToolStripMenuItem _描画順設定に親子関係を反映するToolStripMenuItem;
         internal virtual System.Windows.Forms.ToolStripMenuItem 描画順設定に親子関係を反映するToolStripMenuItem
         {
             get { return _描画順設定に親子関係を反映するToolStripMenuItem; }

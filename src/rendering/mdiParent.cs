@@ -8,7 +8,7 @@ namespace Xprite
 		private bool adClose_in = false;
 		public bool closeFlag = false;
 		public frmPreview fPreview = null;
-		private AssetClass a = new AssetClass();
+		private AssetClass a;
 		private webClass w = new webClass();
 		private int currentVer;
 		private string versionPath;

@@ -117,7 +117,7 @@ namespace Xprite {
             this.guidColor = Color.FromArgb(0xff, 0, 0xff, 0xff);
         }
 
-        public void init(ref mdiParent parent, ref int w, ref int h, int cX, int cY) {
+        public void init(mdiParent parent, ref int w, ref int h, int cX, int cY) {
             this.p = parent;
             NewLateBinding.LateSetComplex(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)), null, "Width", new object[] { w }, null, null, false, true);
             NewLateBinding.LateSetComplex(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)), null, "Height", new object[] { h }, null, null, false, true);

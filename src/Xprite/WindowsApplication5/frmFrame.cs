@@ -189,7 +189,6 @@ namespace Xprite
 			//picFrame
 			//
 			this._picFrame.BackColor = System.Drawing.Color.Black;
-			this._picFrame.Image = (System.Drawing.Image)resources.GetObject("picFrame.Image");
 			this._picFrame.Location = new System.Drawing.Point(12, 148);
 			this._picFrame.Name = "picFrame";
 			this._picFrame.Size = new System.Drawing.Size(580, 128);
@@ -218,7 +217,6 @@ namespace Xprite
 			this.Controls.Add(this._btnDeleteKey);
 			this.Controls.Add(this._scrFrame);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.Name = "frmFrame";
 			this.Text = "フレーム操作";
@@ -420,7 +418,7 @@ namespace Xprite
 		
 		public bool isInit;
 		
-		public void init(ref Xprite.mdiParent parent)
+		public void init(Xprite.mdiParent parent)
 		{
 			if (isInit) {
 				return;
@@ -440,39 +438,39 @@ namespace Xprite
 			}
 		}
 		
-		public object scrFrame {
+		public System.Windows.Forms.TrackBar scrFrame {
 			get { return _scrFrame; }
 		}
 		
-		public object lblFrame {
+		public System.Windows.Forms.Label lblFrame {
 			get { return _lblFrame; }
 		}
 		
-		public object txtTotalFrame {
+		public System.Windows.Forms.TextBox txtTotalFrame {
 			get { return _txtTotalFrame; }
 		}
 		
-		public object txtUserData1 {
+		public System.Windows.Forms.TextBox txtUserData1 {
 			get { return _txtUserData1; }
 		}
 		
-		public object txtUserData2 {
+		public System.Windows.Forms.TextBox txtUserData2 {
 			get { return _txtUserData2; }
 		}
 		
-		public object txtUserData3 {
+		public System.Windows.Forms.TextBox txtUserData3 {
 			get { return _txtUserData3; }
 		}
 		
-		public object txtUserData4 {
+		public System.Windows.Forms.TextBox txtUserData4 {
 			get { return _txtUserData4; }
 		}
 		
-		public object btnCopy {
+		public System.Windows.Forms.Button btnCopy {
 			get { return _btnCopy; }
 		}
 		
-		public object btnDeleteKey {
+		public System.Windows.Forms.Button btnDeleteKey {
 			get { return _btnDeleteKey; }
 		}
 		
@@ -480,7 +478,7 @@ namespace Xprite
 			get { return _btnGetInterpolate; }
 		}
 		
-		public object btnPaste {
+		public System.Windows.Forms.Button btnPaste {
 			get { return _btnPaste; }
 		}
 		

@@ -18,7 +18,8 @@ namespace Xprite
 			((frmMain)frmMain.Ins).init(this);
 			((frmMain)frmMain.Ins).Show();
 			
-			((MainClass)MainClass.Ins).init(this, 320, 240, 160, 120);
+			int w0 = 320, h0 = 240;
+			((MainClass)MainClass.Ins).init(this, ref w0, ref h0, 160, 120);
 			frmMain main = (frmMain)frmMain.Ins;
 			graphixClass_forForm graphix = ((MainClass)MainClass.Ins).graphix;
 			a = new AssetClass(ref main, ref graphix);
@@ -76,7 +77,7 @@ namespace Xprite
 			
 			((MainClass)MainClass.Ins).blt(0);
 			((MainClass)MainClass.Ins).frameIndex = 0;
-			((frmFrame)frmFrame.Ins).scrFrame.value = 0;
+			((frmFrame)frmFrame.Ins).scrFrame.Value = 0;
 			((frmFrame)frmFrame.Ins).refreshTimeline();
 			cmbZoom.SelectedIndex = 0;
 			
