@@ -15,8 +15,7 @@ namespace Xprite.Tests
 	public static class Ui
 	{
 		private static Form host;
-		private static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
-		public static readonly List<string> Messages = new List<string>();
+		private static readonly List<Func<Form, bool>> answers = new List<Func<Form, bool>>();
 		private static mdiParent main;
 
 		public static void Run(Action action)
@@ -40,7 +39,7 @@ namespace Xprite.Tests
 		// the next modal form (dialog or message box) is handed to fill; returning true closes nothing more
 		public static void Answer(Func<Form, bool> fill)
 		{
-			lock (answers) answers.Enqueue(fill);
+			lock (answers) answers.Add(fill);
 		}
 
 		public static void AnswerMessage(DialogResult result)
@@ -67,6 +66,11 @@ namespace Xprite.Tests
 		public static int Pending
 		{
 			get { lock (answers) return answers.Count; }
+		}
+
+		public static void ClearAnswers()
+		{
+			lock (answers) answers.Clear();
 		}
 
 		public static mdiParent Main
@@ -130,12 +134,12 @@ namespace Xprite.Tests
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
 				if (!f.Modal || !f.Visible) continue;
-				Func<Form, bool> fill = null;
-				lock (answers) if (answers.Count > 0) fill = answers.Peek();
-				if (IsMessageBox(f)) Messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
-				if (fill != null && fill(f))
+				List<Func<Form, bool>> fills;
+				lock (answers) fills = answers.ToList();
+				Func<Form, bool> used = fills.FirstOrDefault(fill => fill(f));
+				if (used != null)
 				{
-					lock (answers) answers.Dequeue();
+					lock (answers) answers.Remove(used);
 				}
 				else if (IsMessageBox(f))
 				{
