@@ -234,7 +234,7 @@ namespace Xprite {
             {
                 priSur = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                 this._g[_i] = Graphics.FromImage(priSur);
-                this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image = this._ctrl[_i];
                 flipG = System.Drawing.Graphics.FromImage(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image);
                 this.screenW = ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width;
@@ -248,7 +248,7 @@ namespace Xprite {
             _LastIndex = picBoxes.Count - 1;
             for (int _i = 0; _i <= _LastIndex; _i++)
             {
-                this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+                this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image = this._ctrl[_i];
                 flipG = System.Drawing.Graphics.FromImage(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image);
                 this.screenW = ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width;
