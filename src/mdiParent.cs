@@ -335,7 +335,7 @@ public partial class mdiParent : Form
 	{
 		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
 		{
-			((MainClass)MainClass.Ins).isChildPriority = 親子関係を反映するToolStripMenuItem.Checked;
+			((MainClass)MainClass.Ins).isChildPriority = 描画順設定に親子関係を反映するToolStripMenuItem.Checked;
 		}
 	}
 
@@ -517,8 +517,6 @@ public partial class mdiParent : Form
 		{
 			if (currentVer > MY_VERSION)
 			{
-				ToolStripStatusLabel1.Text = "新しいバージョンがあります";
-				ToolStripStatusLabel2.Text = "ダウンロードページへ";
 				Notification.Visible = true;
 			}
 			if (Operators.CompareString(adIMG, "", false) == 0)

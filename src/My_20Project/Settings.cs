@@ -60,4 +60,15 @@ internal sealed class MySettings : ApplicationSettingsBase
 			return defaultInstance;
 		}
 	}
+
+	[ApplicationScopedSetting]
+	[DebuggerNonUserCode]
+	[DefaultSettingValue("http://updates.example/php/xpr.php")]
+	public string updateURL
+	{
+		get
+		{
+			return Conversions.ToString(this["updateURL"]);
+		}
+	}
 }

@@ -782,7 +782,7 @@ namespace Xprite
             if (w == null) return;
             if (!w.isConnect) return;
 
-            string url = "http://updates.example/php/xpr.php";
+            string url = Xprite.My.MySettingsProperty.Settings.updateURL;
             string buf = w.getHttp(ref url);
             if (string.CompareOrdinal(buf, "") == 0) return;
 
