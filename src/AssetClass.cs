@@ -175,7 +175,7 @@ namespace Xprite
 
 			arAssetSEQ.Add(nowSEQ);
 			arAssetTexID.Add(i);
-			arName.Add(Strings.Mid(path, Strings.InStrRev(path, "\\", -1, CompareMethod.Binary) + 1));
+			arName.Add(Strings.Mid(path, Strings.InStrRev(path, Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Binary) + 1));
 			arChildDepth.Add(0);
 			nowSEQ = Convert.ToUInt64(decimal.Add(nowSEQ, 1));
 			return true;

@@ -468,7 +468,7 @@ namespace Xprite
 
 				pauses = new ArrayList();
 				int num6 = 0;
-				int num7 = newFrame - 1;
+				int num7 = newFrame;
 				for (int l = num6; l <= num7; l++)
 				{
 					pauses.Add(new PauseClass(unitCount));
@@ -559,7 +559,7 @@ namespace Xprite
 					scrFrame,
 					null,
 					"Maximum",
-					new object[1] { newFrame },
+					new object[1] { checked(newFrame - 1) },
 					null,
 					null,
 					false,

@@ -357,7 +357,9 @@ namespace Xprite
                         }
                         else
                         {
-                            memoryStream.Position += 13L;
+                            memoryStream.Position += 10L;
+                            colorTableBits = memoryStream.ReadByte() & 7;
+                            memoryStream.Position += 2L;
                         }
                         byte[] array2 = null;
                         if (hasGlobalColorTable)
@@ -370,7 +372,7 @@ namespace Xprite
                             memoryStream.Position += 8L;
                         }
                         byte[] array3 = MainClass.ReadBytes(memoryStream, 10);
-                        if (!hasGlobalColorTable)
+                        if (!hasGlobalColorTable || (array3[9] & 128) != 0)
                         {
                             if ((array3[9] & 128) == 0)
                             {

@@ -153,7 +153,7 @@ public partial class mdiParent : Form
 					for (int candidate = 1; candidate <= maxColumns; candidate = checked(candidate + 1))
 					{
 						sheetWidth = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasW", new object[0], null, null, null)) * candidate);
-						sheetHeight = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null)) * (Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) / candidate));
+						sheetHeight = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null)) * ((Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) + candidate - 1) / candidate));
 						gap = Math.Abs(checked(sheetWidth - sheetHeight));
 						if (gap < smallestGap)
 						{
@@ -162,7 +162,7 @@ public partial class mdiParent : Form
 						}
 					}
 					sheetWidth = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasW", new object[0], null, null, null)) * columns);
-					sheetHeight = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null)) * (Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) / columns));
+					sheetHeight = checked(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "canvasH", new object[0], null, null, null)) * ((Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) + columns - 1) / columns));
 					if (dlgSpriteSheet.chkMul4.Checked)
 					{
 						sheetWidth = checked(sheetWidth + (4 - sheetWidth % 4) % 4);
@@ -190,7 +190,7 @@ public partial class mdiParent : Form
 						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
-					text = text + "horizontalCount:" + Conversions.ToString(columns) + "\r\n" + "verticalCount:" + Conversions.ToString(Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) / columns);
+					text = text + "horizontalCount:" + Conversions.ToString(columns) + "\r\n" + "verticalCount:" + Conversions.ToString((Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) + columns - 1) / columns);
 					break;
 				}
 		}

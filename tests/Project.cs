@@ -23,6 +23,7 @@ namespace Xprite.Tests
 				d.W = w; d.H = h; d.cX = cX; d.cY = cY;
 			});
 			Ui.Click(main, "menuNew_Click");
+			Ui.ClearAnswers();
 		}
 	
 

@@ -22,7 +22,7 @@ namespace Xprite
 			isOutline=Convert.ToBoolean(sr.ReadLine());
 			p.輪郭線ToolStripMenuItem.Checked=isOutline; 
 			outlineWidth=Convert.ToDouble(sr.ReadLine());
-			if(((dynamic)frmAsset.Ins).a.load(sr,frmAsset.Ins)==false){
+			if(((dynamic)frmAsset.Ins).a.load(sr,(frmAsset)frmAsset.Ins)==false){
 				sr.Close();
 				return false;
 			}
@@ -91,7 +91,7 @@ namespace Xprite
 			changeSize(ref canvasW,ref canvasH);
 			isBakedFK = Convert.ToBoolean(sr.ReadLine());
 			if (isBakedFK) ((dynamic)frmAsset.Ins).LockEdit();
-			if(((dynamic)frmAsset.Ins).a.load(sr, frmAsset.Ins)==false){
+			if(((dynamic)frmAsset.Ins).a.load(sr, (frmAsset)frmAsset.Ins)==false){
 				sr.Close();
 				return false;
 			}
@@ -159,7 +159,7 @@ namespace Xprite
 			guidX = Convert.ToInt32(sr.ReadLine());
 			guidY = Convert.ToInt32(sr.ReadLine());
 			changeSize(ref canvasW,ref canvasH);
-			if (((dynamic)frmAsset.Ins).a.load(sr, frmAsset.Ins)==false){
+			if (((dynamic)frmAsset.Ins).a.load(sr, (frmAsset)frmAsset.Ins)==false){
 				sr.Close();
 				return false;
 			}		

@@ -1451,9 +1451,9 @@ namespace Xprite
             {
                 reader.ReadLine();
             }
-            for (int i = 0; i <= 3; i++)
+            for (int i = 0; i <= 15; i++)
             {
-                for (int j = 0; j <= 7; j++)
+                for (int j = 0; j <= 8; j++)
                 {
                     reader.ReadLine();
                 }

@@ -198,8 +198,7 @@ namespace Xprite{
                 return;
             }
             if (e.KeyCode == Keys.Delete) {
-                a.RemoveAsset(_lstAsset.SelectedIndex);
-                refreshAssetList();
+                btnDelete_Click(sender, e);
             }
         }
 

@@ -140,7 +140,8 @@ namespace Xprite {
                 setAlpha((float)cA / 255);
                 setColor((float)cR / 255.0f, (float)cG / 255.0f, (float)cB / 255.0f);
 
-                this._g[ctrlIndex].DrawImage(this._fxTex[index], fixedPoints, fixedRect, GraphicsUnit.Pixel, this._iAttr);
+                //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
+                this._g[ctrlIndex].DrawImage(this._fxTex[index], fixedRect, fixedRect.X, fixedRect.Y, fixedRect.Width, fixedRect.Height, GraphicsUnit.Pixel, this._iAttr);
             }
             catch (Exception e) { }
             this._g[ctrlIndex].ResetTransform();
@@ -496,7 +497,8 @@ namespace Xprite {
                 System.Convert.ToSingle(Y - (System.Math.Sqrt(System.Math.Pow(_RECT.Width * xScale, 2) + System.Math.Pow(_RECT.Height * yScale, 2)) / 2d) * System.Math.Sin(PI * (Angle + 45) / 180d) + _RECT.Height * yScale / 2));
             _trans[toIndex].ScaleTransform(xScale, yScale);
             _trans[toIndex].RotateTransform(Angle);
-            _trans[toIndex].DrawImage(this._tex[texIndex], new Point[] { new Point(0, 0), new Point(W, 0), new Point(0, H) }, this._RECT, GraphicsUnit.Pixel, _iAttr);
+            //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
+            _trans[toIndex].DrawImage(this._tex[texIndex], new Rectangle(0, 0, W, H), L, T, W, H, GraphicsUnit.Pixel, _iAttr);
             _trans[toIndex].ResetTransform();
         }
         public Point[] bltPicEx(ref int ctrlIndex, ref int texIndex, ref int X, ref int Y, ref int L, ref int T, ref int W, ref int H, ref float xScale, ref float yScale, ref float Angle, ref int Intensity, bool isShadow) {
@@ -519,15 +521,16 @@ namespace Xprite {
                 new Point(this._tex[texIndex].Width, 0),
                 new Point(this._tex[texIndex].Width, this._tex[texIndex].Height), 
                 new Point(0, this._tex[texIndex].Height)};
-            this._g[ctrlIndex].TransformPoints(System.Drawing.Drawing2D.CoordinateSpace.Page, System.Drawing.Drawing2D.CoordinateSpace.World, arr);
+            //libgdiplus lacks Graphics.TransformPoints: the world matrix gives the same corners
+            this._g[ctrlIndex].Transform.TransformPoints(arr);
 
             if (isShadow == false)
             {
-                this._g[ctrlIndex].DrawImage(this._tex[texIndex], new Point[] { new Point(0, 0), new Point(W, 0), new Point(0, H) }, this._RECT, GraphicsUnit.Pixel, _iAttr);
+                this._g[ctrlIndex].DrawImage(this._tex[texIndex], new Rectangle(0, 0, W, H), L, T, W, H, GraphicsUnit.Pixel, _iAttr);
             }
             else
             {
-                this._g[ctrlIndex].DrawImage(this._texShadow[texIndex], new Point[] { new Point(0, 0), new Point(W, 0), new Point(0, H) }, this._RECT, GraphicsUnit.Pixel, _iAttr);
+                this._g[ctrlIndex].DrawImage(this._texShadow[texIndex], new Rectangle(0, 0, W, H), L, T, W, H, GraphicsUnit.Pixel, _iAttr);
             }
             this._g[ctrlIndex].ResetTransform();
             return arr;
@@ -553,7 +556,8 @@ namespace Xprite {
                 new Point(this._tex[texIndex].Width, this._tex[texIndex].Height), 
                 new Point(0, this._tex[texIndex].Height)};
             PointF[] arrF = new PointF[] { arr[0], arr[1], arr[2], arr[3] };
-            this._g[ctrlIndex].TransformPoints(System.Drawing.Drawing2D.CoordinateSpace.Page, System.Drawing.Drawing2D.CoordinateSpace.World, arrF);
+            //libgdiplus lacks Graphics.TransformPoints: the world matrix gives the same corners
+            this._g[ctrlIndex].Transform.TransformPoints(arrF);
 
             this._g[ctrlIndex].ResetTransform();
             return arrF;

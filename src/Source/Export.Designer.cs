@@ -15,6 +15,7 @@ namespace Xprite
             int i;
             int b;
             int c;
+            int m;
             int d;
             int f;
             double R = 0d;
@@ -123,7 +124,7 @@ namespace Xprite
                         {
                             FileSystem.Kill(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\" + assetName);
                         }
-                        assetBmp.Save(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\" + assetName);
+                        assetBmp.Save((My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\" + assetName).Replace('\\', Path.DirectorySeparatorChar));
                     }
                 }
 
@@ -174,7 +175,7 @@ namespace Xprite
                     NewLateBinding.LateCall(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "TextureFill", new object[] { Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1), Color.White }, null, null, null, true);
                     if (File.Exists(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png") == true)
                         FileSystem.Kill(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png");
-                    ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[] { Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1) }, null, null, null)).Save(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png");
+                    ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[] { Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1) }, null, null, null)).Save((My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
                     outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, "\t\t<asset id=\"" + a.AssetCount + "\" path=\"" + "XML/" + OutputFolderName + "/reserved_ghost.png" + "\"/>" + "\n"));
                 }
                 outputXML += "\t</assets>\n";
@@ -182,10 +183,10 @@ namespace Xprite
                 outputXML += "\n";
                 outputXML += "\t<motions>\n";
 
-                for (c = 0; c <= withBlock.lstMotion.Items.Count - 1; c++)
+                for (m = 0; m <= withBlock.lstMotion.Items.Count - 1; m++)
                 {
                     My.MyProject.Application.DoEvents();
-                    checkPath = Conversions.ToString(withBlock.lstMotion.Items[c]);
+                    checkPath = Conversions.ToString(withBlock.lstMotion.Items[m]);
                     if (Operators.CompareString(checkPath, "（編集中のモーション）", false) == 0)
                     {
                         checkPath = myPath;
@@ -193,11 +194,11 @@ namespace Xprite
                     pFile = new tmpFileClass();
                     pFile.load(checkPath);
                     pFile.linearInterpolate();
-                    outputXML += "\t\t<motion name=\"" + Conversions.ToString(Strings.Mid(Strings.Mid(checkPath, Strings.InStrRev(checkPath, "\\") + 1), 1, Strings.Len(Strings.Mid(checkPath, Strings.InStrRev(checkPath, "\\") + 1)) - 4)) + "\" frames=\"" + Conversions.ToString(pFile.totalFrame) + "\">\n";
+                    outputXML += "\t\t<motion name=\"" + Conversions.ToString(Strings.Mid(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1), 1, Strings.Len(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1)) - 4)) + "\" frames=\"" + Conversions.ToString(pFile.totalFrame) + "\">\n";
                     // フレームペア
-                    for (i = 0; i <= pFile.totalFrame; i++)
+                    for (i = 0; i <= pFile.totalFrame - 1; i++)
                     {
-                        lblStatus.Text = "エクスポート中　モーションチャンク　" + Conversions.ToString(c) + "/" + Conversions.ToString(withBlock.lstMotion.Items.Count - 1) + "motions - " + Conversions.ToString(i) + "/" + Conversions.ToString(pFile.totalFrame) + "frame";
+                        lblStatus.Text = "エクスポート中　モーションチャンク　" + Conversions.ToString(m) + "/" + Conversions.ToString(withBlock.lstMotion.Items.Count - 1) + "motions - " + Conversions.ToString(i) + "/" + Conversions.ToString(pFile.totalFrame) + "frame";
                         My.MyProject.Application.DoEvents();
                         if (withBlock.optKeyOnly.Checked & ((MainClass.PauseClass)pFile.pauses[i])[0] | withBlock.optKeyOnly.Checked & ((MainClass.PauseClass)pFile.pauses[i])[1] | withBlock.optKeyOnly.Checked & ((MainClass.PauseClass)pFile.pauses[i])[2] | withBlock.optKeyOnly.Checked & ((MainClass.PauseClass)pFile.pauses[i])[3] | withBlock.optAllFrame.Checked)
                         {
@@ -483,7 +484,7 @@ namespace Xprite
                                             tmpV[2].X = (float)(tmpV[0].X - oX);
                                             tmpV[2].Y = (float)(tmpV[0].Y - oY);
                                             tmpV[3].X = (float)(tmpV[0].X - oX);
-                                            tmpV[4].Y = (float)(tmpV[0].Y - oY);
+                                            tmpV[3].Y = (float)(tmpV[0].Y - oY);
                                         }
                                         switch (withBlock.cmbVertexSetting.SelectedIndex)
                                         {

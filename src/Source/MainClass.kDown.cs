@@ -319,7 +319,13 @@ namespace Xprite
 					i5=checked(i5+1);
 				} while(i5<=7);
 				
-				pauses[checked(totalFrame - 1)]=(PauseClass)pauses[nowFrame];
+				//copy the pose into the last frame (not the same object), keeping what C copied
+				int copiedFrame = copyedIndex;
+				bool[] copied = (bool[])copiedGroup.Clone();
+				copy(nowFrame);
+				paste(checked(totalFrame - 1), false);
+				copyedIndex = copiedFrame;
+				copiedGroup = copied;
 				((PauseClass)pauses[checked(totalFrame - 1)])[((PauseClass)pauses[nowFrame]).tlGroup[nowEdit]] = true;
 				p.lblStatus.Text = "最終フレームへコピーしました";
 			}

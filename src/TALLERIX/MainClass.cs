@@ -41,7 +41,10 @@ namespace Xprite
             }
             while (group <= 7);
             this.groupSelect[groupIndex] = true;
-            this.undo.doChangeGroup(unitIndex, oldGroup);
+            if (oldGroup != groupIndex)
+            {
+                this.undo.doChangeGroup(unitIndex, oldGroup);
+            }
             ((frmFrame) frmFrame.Ins).refreshTimeline();
         }
 

@@ -233,7 +233,7 @@ namespace Xprite
             }
             else
             {
-                if (Operators.ConditionalCompareObjectGreaterEqual(NewLateBinding.LateGet(MainClass.Ins, null, "frameIndex", new object[0], null, null, null), Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Maximum", new object[0], null, null, null), 1), false))
+                if (Operators.ConditionalCompareObjectGreaterEqual(NewLateBinding.LateGet(MainClass.Ins, null, "frameIndex", new object[0], null, null, null), NewLateBinding.LateGet(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Maximum", new object[0], null, null, null), false))
                 {
                     NewLateBinding.LateSetComplex(MainClass.Ins, null, "frameIndex", new object[] { 0 }, null, null, false, true);
                 }

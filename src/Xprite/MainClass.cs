@@ -40,6 +40,7 @@ namespace Xprite
                     ((frmFrame)frmFrame.Ins).btnCopy.Enabled = true;
                     ((frmFrame)frmFrame.Ins).btnPaste.Enabled = true;
                     ((frmFrame)frmFrame.Ins).btnDeleteKey.Enabled = true;
+                    ((frmFrame)frmFrame.Ins).btnGetInterpolate.Enabled = false;
                     ((frmFrame)frmFrame.Ins).Text = "フレーム操作　キーフレーム";
 
                 }
@@ -48,6 +49,7 @@ namespace Xprite
                     ((frmFrame)frmFrame.Ins).btnCopy.Enabled = false;
                     ((frmFrame)frmFrame.Ins).btnPaste.Enabled = true;
                     ((frmFrame)frmFrame.Ins).btnDeleteKey.Enabled = false;
+                    ((frmFrame)frmFrame.Ins).btnGetInterpolate.Enabled = true;
                     ((frmFrame)frmFrame.Ins).Text = "フレーム操作";
                 }
 

@@ -51,6 +51,7 @@ namespace Xprite
 		private global::System.Windows.Forms.TrackBar __scrB;
 		private global::System.Windows.Forms.CheckBox __chkVisible;
 		private global::System.Windows.Forms.ComboBox __cmbGroup;
+		private global::System.Windows.Forms.Button __btnTrim;
 		private global::System.Windows.Forms.CheckBox __chkVisibleX;
 		private global::System.Windows.Forms.CheckBox __chkVisibleY;
 		private global::System.Windows.Forms.CheckBox __chkVisibleAngle;
@@ -93,6 +94,7 @@ namespace Xprite
 			this._scrB = new global::System.Windows.Forms.TrackBar();
 			this._chkVisible = new global::System.Windows.Forms.CheckBox();
 			this._cmbGroup = new global::System.Windows.Forms.ComboBox();
+			this._btnTrim = new global::System.Windows.Forms.Button();
 			this.picColor = new global::System.Windows.Forms.PictureBox();
 			this._chkVisibleX = new global::System.Windows.Forms.CheckBox();
 			this._chkVisibleY = new global::System.Windows.Forms.CheckBox();
@@ -322,10 +324,19 @@ namespace Xprite
 			this._cmbGroup.Size = new global::System.Drawing.Size(108, 20);
 			this._cmbGroup.TabIndex = 32;
 			this._cmbGroup.Text = "GroupA";
+			//_btnTrim
+			//
+			this._btnTrim.Location = new global::System.Drawing.Point(61, 16);
+			this._btnTrim.Name = "_btnTrim";
+			this._btnTrim.Size = new global::System.Drawing.Size(57, 21);
+			this._btnTrim.TabIndex = 42;
+			this._btnTrim.Text = "トリミング";
+			this._btnTrim.UseVisualStyleBackColor = true;
 			//picColor
 			//
 			this.picColor.BackColor = global::System.Drawing.Color.White;
 			this.picColor.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
+			this.picColor.Image = new global::System.Drawing.Bitmap(40, 59);
 			this.picColor.Location = new global::System.Drawing.Point(8, 154);
 			this.picColor.Name = "picColor";
 			this.picColor.Size = new global::System.Drawing.Size(40, 59);
@@ -420,6 +431,7 @@ namespace Xprite
 			//GroupBox1
 			//
 			this.GroupBox1.Controls.Add(this._cmbGroup);
+			this.GroupBox1.Controls.Add(this._btnTrim);
 			this.GroupBox1.Controls.Add(this._chkVisible);
 			this.GroupBox1.Controls.Add(this._txtDepth);
 			this.GroupBox1.Controls.Add(this.Label12);
@@ -963,6 +975,27 @@ namespace Xprite
 				}
 			}
 		}
+		internal virtual global::System.Windows.Forms.Button _btnTrim
+		{
+			get
+			{
+				return this.__btnTrim;
+			}
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = this.btnTrim_Click;
+				if (this.__btnTrim != null)
+				{
+					this.__btnTrim.Click -= eventHandler;
+				}
+				this.__btnTrim = value;
+				if (this.__btnTrim != null)
+				{
+					this.__btnTrim.Click += eventHandler;
+				}
+			}
+		}
 		internal virtual global::System.Windows.Forms.CheckBox _chkVisibleX
 		{
 			get
@@ -1310,20 +1343,20 @@ namespace Xprite
 			{
 				if (pd.get_X(id) != System.Convert.ToDouble(_txtX.Text))
 				{
-					((dynamic)MainClass.Ins).undo.doTransNode(pd.get_X(id), pd.get_Y(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
-					((dynamic)MainClass.Ins).childTranslate(((dynamic)MainClass.Ins).frameIndex, id, System.Convert.ToDouble(_txtX.Text) - pd.get_X(id), 0, id);
+					((dynamic)MainClass.Ins).undo.doTransNode(checked((int)System.Math.Round(pd.get_X(id))), checked((int)System.Math.Round(pd.get_Y(id))), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
+					((dynamic)MainClass.Ins).childTranslate(((dynamic)MainClass.Ins).frameIndex, id, checked((int)System.Math.Round(System.Convert.ToDouble(_txtX.Text) - pd.get_X(id))), 0, id);
 				}
-				pd.rX[id] = checked((int)System.Math.Round(System.Convert.ToDouble(_txtX.Text) - pd.get_X(id)));
+				pd.rX[id] += checked((int)System.Math.Round(System.Convert.ToDouble(_txtX.Text) - pd.get_X(id)));
 				pd.set_X(id, System.Convert.ToDouble(_txtX.Text));
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtY.Text))
 			{
 				if (pd.get_Y(id) != System.Convert.ToDouble(_txtY.Text))
 				{
-					((dynamic)MainClass.Ins).undo.doTransNode(pd.get_X(id), pd.get_Y(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
-					((dynamic)MainClass.Ins).childTranslate(((dynamic)MainClass.Ins).frameIndex, id, 0, System.Convert.ToDouble(_txtY.Text) - pd.get_Y(id), id);
+					((dynamic)MainClass.Ins).undo.doTransNode(checked((int)System.Math.Round(pd.get_X(id))), checked((int)System.Math.Round(pd.get_Y(id))), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
+					((dynamic)MainClass.Ins).childTranslate(((dynamic)MainClass.Ins).frameIndex, id, 0, checked((int)System.Math.Round(System.Convert.ToDouble(_txtY.Text) - pd.get_Y(id))), id);
 				}
-				pd.rY[id] = checked((int)System.Math.Round(System.Convert.ToDouble(_txtY.Text) - pd.get_Y(id)));
+				pd.rY[id] += checked((int)System.Math.Round(System.Convert.ToDouble(_txtY.Text) - pd.get_Y(id)));
 				pd.set_Y(id, System.Convert.ToDouble(_txtY.Text));
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtAngle.Text))
@@ -1333,7 +1366,7 @@ namespace Xprite
 					((dynamic)MainClass.Ins).undo.doRotateNode(pd.get_Angle(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 					((dynamic)MainClass.Ins).childRotate(((dynamic)MainClass.Ins).frameIndex, id, System.Convert.ToInt32(_txtAngle.Text) - pd.get_Angle(id), id);
 				}
-				pd.rAngle[id] = System.Convert.ToInt32(_txtAngle.Text) - pd.get_Angle(id);
+				pd.rAngle[id] += System.Convert.ToInt32(_txtAngle.Text) - pd.get_Angle(id);
 				pd.set_Angle(id, System.Convert.ToInt32(_txtAngle.Text));
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtDepth.Text))
@@ -1348,7 +1381,7 @@ namespace Xprite
 			{
 				if (pd.get_xScale(id) != System.Convert.ToSingle(_txtXscale.Text))
 				{
-					((dynamic)MainClass.Ins).undo.doScaleNode(pd.get_xScale(id), pd.get_yScale(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
+					((dynamic)MainClass.Ins).undo.doScaleNode((float)pd.get_xScale(id), (float)pd.get_yScale(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
 				pd.set_xScale(id, System.Convert.ToSingle(_txtXscale.Text));
 			}
@@ -1356,7 +1389,7 @@ namespace Xprite
 			{
 				if (pd.get_yScale(id) != System.Convert.ToSingle(_txtYscale.Text))
 				{
-					((dynamic)MainClass.Ins).undo.doScaleNode(pd.get_xScale(id), pd.get_yScale(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
+					((dynamic)MainClass.Ins).undo.doScaleNode((float)pd.get_xScale(id), (float)pd.get_yScale(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
 				pd.set_yScale(id, System.Convert.ToSingle(_txtYscale.Text));
 			}
@@ -1472,11 +1505,11 @@ namespace Xprite
 			MainClass.PauseClass pd;
 			dlgTrim trim;
 			id = Conversions.ToInteger(((dynamic)MainClass.Ins).editIndex);
-			pd = ((MainClass)MainClass.Ins).pauseData[Conversions.ToInteger(((dynamic)MainClass.Ins).editIndex)];
+			pd = ((MainClass)MainClass.Ins).pauseData[Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex)];
 			trim = new dlgTrim(ref p, id, pd, Conversions.ToInteger(((dynamic)MainClass.Ins).editIndex));
 			if (trim.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				((MainClass)MainClass.Ins).pauseData[Conversions.ToInteger(((dynamic)MainClass.Ins).editIndex)] = trim.pd;
+				((MainClass)MainClass.Ins).pauseData[Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex)] = trim.pd;
 				((dynamic)MainClass.Ins).blt(((dynamic)MainClass.Ins).frameIndex);
 			}
 			trim.Dispose();

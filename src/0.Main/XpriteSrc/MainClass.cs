@@ -161,6 +161,7 @@ namespace Xprite {
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseMove += new MouseEventHandler(this.mMove);
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseDown += new MouseEventHandler(this.mDown);
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseUp += new MouseEventHandler(this.mUp);
+                ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseWheel += new MouseEventHandler(this.mWheel);
                 this.isInit = true;
             }
         }

@@ -474,7 +474,7 @@ namespace Xprite
 			get { return _btnDeleteKey; }
 		}
 		
-		public object btnGetInterpolate {
+		public System.Windows.Forms.Button btnGetInterpolate {
 			get { return _btnGetInterpolate; }
 		}
 		
@@ -597,6 +597,7 @@ namespace Xprite
 				if (copyBack[0]) {
 					oldTotal = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(args[0]), typeof(int));
 				}
+				refreshTimeline();
 				p.lblStatus.Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("総フレーム数の変更：", NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null)), "フレーム"));
 			}
 			NewLateBinding.LateSetComplex(this.txtTotalFrame, null, "Text", new object[] { RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null)) }, null, null, false, true);
@@ -611,9 +612,10 @@ namespace Xprite
 				NewLateBinding.LateSetComplex(MainClass.Ins, null, "frameIndex", new object[] { RuntimeHelpers.GetObjectValue(args[0]) }, null, null, true, true);
 			}
 			
+			int group = ((MainClass)MainClass.Ins).get_pauseData(((MainClass)MainClass.Ins).frameIndex).tlGroup[((MainClass)MainClass.Ins).editIndex];
 			object undo = NewLateBinding.LateGet(MainClass.Ins, null, "undo", new object[0], null, null, null);
-			args = new object[] { RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "frameIndex", new object[0], null, null, null)) };
-			copyBack = new bool[] { true };
+			args = new object[] { RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "frameIndex", new object[0], null, null, null)), group };
+			copyBack = new bool[] { true, false };
 			NewLateBinding.LateCall(undo, null, "doAddKey", args, null, null, copyBack, true);
 			if (copyBack[0]) {
 				NewLateBinding.LateSetComplex(MainClass.Ins, null, "frameIndex", new object[] { RuntimeHelpers.GetObjectValue(args[0]) }, null, null, true, true);
@@ -625,7 +627,8 @@ namespace Xprite
 			if (copyBack[0]) {
 				NewLateBinding.LateSetComplex(MainClass.Ins, null, "frameIndex", new object[] { RuntimeHelpers.GetObjectValue(args[0]) }, null, null, true, true);
 			}
-			NewLateBinding.LateSetComplex(pause, null, "isKey", new object[] { true }, null, null, false, true);
+			NewLateBinding.LateSetComplex(pause, null, "isKey", new object[] { group, true }, null, null, false, true);
+			refreshTimeline();
 			
 			p.txtFocusArea.Focus();
 		}
@@ -677,6 +680,7 @@ namespace Xprite
 			if (copyBack[0]) {
 				NewLateBinding.LateSetComplex(MainClass.Ins, null, "frameIndex", new object[] { RuntimeHelpers.GetObjectValue(args[0]) }, null, null, true, true);
 			}
+			((MainClass)MainClass.Ins).letData();
 			
 			refreshTimeline();
 			
@@ -692,6 +696,7 @@ namespace Xprite
 			if ((Interaction.MsgBox("現在のキーを削除しますか？", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)) {
 				((MainClass)MainClass.Ins).deleteKey(Conversions.ToInteger(NewLateBinding.LateGet(MainClass.Ins, null, "frameIndex", new object[0], null, null, null)));
 				p.lblStatus.Text = "キーを削除しました";
+				((MainClass)MainClass.Ins).letData();
 				refreshTimeline();
 			}
 			

@@ -248,8 +248,13 @@ namespace Xprite
             }
             pauseData.rX[((commandClass)History[Index]).cmdARG_i4] = (int)Math.Round((double)(pauseData.rX[((commandClass)History[Index]).cmdARG_i4] - (pauseData.get_X(((commandClass)History[Index]).cmdARG_i4) - ((commandClass)History[Index]).cmdARG_i1)));
             pauseData.rY[((commandClass)History[Index]).cmdARG_i4] = (int)Math.Round((double)(pauseData.rY[((commandClass)History[Index]).cmdARG_i4] - (pauseData.get_Y(((commandClass)History[Index]).cmdARG_i4) - ((commandClass)History[Index]).cmdARG_i2)));
+            int nowX = (int)Math.Round(pauseData.get_X(((commandClass)History[Index]).cmdARG_i4));
+            int nowY = (int)Math.Round(pauseData.get_Y(((commandClass)History[Index]).cmdARG_i4));
             pauseData.set_X(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_i1);
             pauseData.set_Y(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_i2);
+            // 元に戻した値を残し、やり直しで戻せるようにする
+            ((commandClass)History[Index]).cmdARG_i1 = nowX;
+            ((commandClass)History[Index]).cmdARG_i2 = nowY;
             NewLateBinding.LateSetComplex(MainClass.Ins, null, "pauseData", new object[] { ((commandClass)History[Index]).cmdARG_i3, pauseData }, null, null, false, true);
             p.lblStatus.Text = "元に戻しました　平行移動";
         }
@@ -301,7 +306,9 @@ namespace Xprite
                 }
             }
             pauseData.rAngle[((commandClass)History[Index]).cmdARG_i4] = pauseData.rAngle[((commandClass)History[Index]).cmdARG_i4] - (pauseData.get_Angle(((commandClass)History[Index]).cmdARG_i4) - ((commandClass)History[Index]).cmdARG_i1);
+            int nowAngle = pauseData.get_Angle(((commandClass)History[Index]).cmdARG_i4);
             pauseData.set_Angle(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_i1);
+            ((commandClass)History[Index]).cmdARG_i1 = nowAngle;
             NewLateBinding.LateSetComplex(MainClass.Ins, null, "pauseData", new object[] { ((commandClass)History[Index]).cmdARG_i3, pauseData }, null, null, false, true);
             p.lblStatus.Text = "元に戻しました　回転";
         }
@@ -335,8 +342,12 @@ namespace Xprite
                     " scaleY:" + Conversions.ToString(((commandClass)History[Index]).cmdARG_f2);
                 return;
             }
+            float nowXScale = (float)pauseData.get_xScale(((commandClass)History[Index]).cmdARG_i4);
+            float nowYScale = (float)pauseData.get_yScale(((commandClass)History[Index]).cmdARG_i4);
             pauseData.set_xScale(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_f1);
             pauseData.set_yScale(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_f2);
+            ((commandClass)History[Index]).cmdARG_f1 = nowXScale;
+            ((commandClass)History[Index]).cmdARG_f2 = nowYScale;
             NewLateBinding.LateSetComplex(MainClass.Ins, null, "pauseData", new object[] { ((commandClass)History[Index]).cmdARG_i3, pauseData }, null, null, false, true);
             p.lblStatus.Text = "元に戻しました　拡大縮小";
         }
@@ -383,7 +394,9 @@ namespace Xprite
             {
                 ((commandClass)History[Index]).cmdARG_i4 = (int)Conversions.ChangeType(args[3], typeof(int));
             }
+            int nowDepth = pauseData.get_Depth(((commandClass)History[Index]).cmdARG_i4);
             pauseData.set_Depth(((commandClass)History[Index]).cmdARG_i4, ((commandClass)History[Index]).cmdARG_i1);
+            ((commandClass)History[Index]).cmdARG_i1 = nowDepth;
             NewLateBinding.LateSetComplex(MainClass.Ins, null, "pauseData", new object[] { ((commandClass)History[Index]).cmdARG_i3, pauseData }, null, null, false, true);
             p.lblStatus.Text = "元に戻しました　描画順設定";
         }

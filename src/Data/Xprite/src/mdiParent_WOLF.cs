@@ -332,7 +332,7 @@ namespace Xprite
                             {
                                 File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath);
                             }
-                            tmpBMP.Save(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath);
+                            tmpBMP.Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
 
@@ -374,7 +374,7 @@ namespace Xprite
                             ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[]
                             {
                                 Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1)
-                            }, null, null, null)).Save(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png");
+                            }, null, null, null)).Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
                             break;
                         }
                     }
