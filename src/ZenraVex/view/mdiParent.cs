@@ -87,6 +87,7 @@ namespace Xprite
                     NewLateBinding.LateSetComplex(MainClass.Ins, null, "canvasH", new object[] { H }, null, null, false, true);
                     NewLateBinding.LateSetComplex(MainClass.Ins, null, "guidX", new object[] { cX }, null, null, false, true);
                     NewLateBinding.LateSetComplex(MainClass.Ins, null, "guidY", new object[] { cY }, null, null, false, true);
+                    this.cmbZoom_SelectedIndexChanged(this.cmbZoom, EventArgs.Empty);    // the new canvas at the chosen zoom
                     object frameOwner = MainClass.Ins;
                     object[] bltArgs = new object[] { RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(frameOwner, null, "frameIndex", new object[0], null, null, null)) };
                     bool[] copyBack = new bool[] { true };
