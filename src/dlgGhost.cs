@@ -83,9 +83,9 @@ namespace Xprite
 				txtNodeB.Focus();
 				return false;
 			}
-			if (!int.TryParse(txtType.Text, out gType) || gType < -1)
+			if (!int.TryParse(txtType.Text, out gType) || gType < -1 || gType >= ((MainClass)MainClass.Ins).g.fxCount)
 			{
-				Interaction.MsgBox("種類には-1以上の整数を入力してください。", MsgBoxStyle.OkOnly, "Xprite");
+				Interaction.MsgBox("種類には-1（なし）から" + Conversions.ToString(((MainClass)MainClass.Ins).g.fxCount - 1) + "までの整数を入力してください。", MsgBoxStyle.OkOnly, "Xprite");
 				txtType.Focus();
 				return false;
 			}

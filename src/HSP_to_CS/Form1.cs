@@ -183,7 +183,8 @@ namespace Xprite {
                 setAlpha((float)cA / 255);
                 setColor((float)cR / 255.0f, (float)cG / 255.0f, (float)cB / 255.0f);
 
-                this._trans[toIndex].DrawImage(this._fxTex[index], fixedPoints, fixedRect, GraphicsUnit.Pixel, this._iAttr);
+                //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
+                this._trans[toIndex].DrawImage(this._fxTex[index], fixedRect, fixedRect.X, fixedRect.Y, fixedRect.Width, fixedRect.Height, GraphicsUnit.Pixel, this._iAttr);
             }
             catch (Exception e) { }
             this._trans[toIndex].ResetTransform();
