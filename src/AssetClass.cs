@@ -154,7 +154,7 @@ namespace Xprite
 			{
 				var baseUri = new Uri($"{Application.StartupPath}\\");
 				var notFoundAssetUri = new Uri(baseUri, path);
-				arAsset.Add(baseUri.MakeRelativeUri(notFoundAssetUri).ToString());
+				arAsset.Add(Uri.UnescapeDataString(baseUri.MakeRelativeUri(notFoundAssetUri).ToString()));
 
 				string s = (string)arAsset[arAsset.Count - 1];
 				arAsset[arAsset.Count - 1] = "*Not Found " + s;
@@ -168,7 +168,7 @@ namespace Xprite
 				string toString;
 				var baseUri = new Uri($"{Application.StartupPath}\\");
 				var assetUri = new Uri(path);
-				arAsset.Add(baseUri.MakeRelativeUri(assetUri).ToString());
+				arAsset.Add(Uri.UnescapeDataString(baseUri.MakeRelativeUri(assetUri).ToString()));
 				toString = (string)arAsset[arAsset.Count - 1];
 				arAsset[arAsset.Count - 1] = toString;
 			}
@@ -187,7 +187,7 @@ namespace Xprite
 			Uri baseUri = new Uri(Application.StartupPath + "\\");
 			string filePathRelative;
 			Uri newUri = new Uri(baseUri, filePath);
-			filePathRelative = baseUri.MakeRelativeUri(newUri).ToString();
+			filePathRelative = Uri.UnescapeDataString(baseUri.MakeRelativeUri(newUri).ToString());
 
 			arAsset[index] = filePathRelative;
 			g.LoadAsset(Conversions.ToInteger(arAssetTexID[index]), filePath);

@@ -79,7 +79,7 @@ namespace Xprite
                             {
                                 break;
                             }
-                            if (Operators.CompareString(Strings.Mid(files[j], Strings.InStrRev(files[j], @"\", -1, CompareMethod.Binary) + 1), path, false) == 0)
+                            if (Operators.CompareString(Strings.Mid(files[j], Strings.InStrRev(files[j], Path.DirectorySeparatorChar.ToString(), -1, CompareMethod.Binary) + 1), path, false) == 0)
                             {
                                 this.asset.changeAsset(i, files[j]);
                                 break;
@@ -232,10 +232,6 @@ namespace Xprite
                 else
                 {
                     Environment.CurrentDirectory = My.MyProject.Application.Info.DirectoryPath;
-                    if (Operators.CompareString(Strings.Mid(assetPath, 1, 3), "../", false) == 0)
-                    {
-                        assetPath = "../" + assetPath;
-                    }
                     if (Strings.InStr(assetPath, "*Not", CompareMethod.Binary) != 0)
                     {
                         path = "Not Found";

@@ -51,6 +51,7 @@ namespace Xprite
 			effectMenu.Enabled = true;
 			menuImportAnim.Enabled = true;
 			
+			((frmFrame)frmFrame.Ins).scrFrame.Value = 0;
 			Enabled = false;
 			if (((MainClass)MainClass.Ins).load(fileName) == false)
 			{	myPath = ""; }
