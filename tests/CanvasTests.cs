@@ -484,6 +484,8 @@ namespace Xprite.Tests
 			Assert.True(P.輪郭線ToolStripMenuItem.Checked);
 			AssertPixel(98, 58, Color.Black);
 			AssertPixel(104, 58, Color.Red);
+			// the outline outlives 新規作成: put it back for the tests that follow
+			Ui.Run(() => { M.isOutline = false; M.outlineWidth = 2; P.輪郭線ToolStripMenuItem.Checked = false; });
 		}
 
 		[Fact]
