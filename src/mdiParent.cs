@@ -199,14 +199,17 @@ public partial class mdiParent : Form
 			Microsoft.VisualBasic.FileSystem.Kill(fileName);
 		}
 		image.Save(fileName);
-		fileName = Strings.Mid(fileName, 1, checked(Strings.Len(fileName) - 4)) + ".txt";
-		if (File.Exists(fileName))
+		if (dlgSpriteSheet.chkDesc.Checked)
 		{
-			Microsoft.VisualBasic.FileSystem.Kill(fileName);
+			fileName = Strings.Mid(fileName, 1, checked(Strings.Len(fileName) - 4)) + ".txt";
+			if (File.Exists(fileName))
+			{
+				Microsoft.VisualBasic.FileSystem.Kill(fileName);
+			}
+			streamWriter = new StreamWriter(fileName);
+			streamWriter.Write(text);
+			streamWriter.Close();
 		}
-		streamWriter = new StreamWriter(fileName);
-		streamWriter.Write(text);
-		streamWriter.Close();
 		if (isChecked)
 		{
 			((MainClass)MainClass.Ins).undo.Undo();
@@ -311,6 +314,10 @@ public partial class mdiParent : Form
 					int lastWait = Convert.ToInt16(dlgImportAnim.txtWait.Text);
 					for (int wait = firstWait; wait <= lastWait; wait++)
 					{
+						if (Operators.ConditionalCompareObjectGreater(index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text), Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1), false))
+						{
+							break;
+						}
 						((MainClass)MainClass.Ins).showUnit_simple(firstAsset + imageIndex % imageCount, index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text));
 						((MainClass)MainClass.Ins).get_pauseData(index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text))[dlgImportAnim.cmbGroup.SelectedIndex] = true;
 					}

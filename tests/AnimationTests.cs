@@ -475,19 +475,17 @@ namespace Xprite.Tests
 			Assert.Equal(30, p.get_Bottom(1));
 		}
 
-		// 連番画像をインポート: name0..nameN become a rig with one child per picture, taking turns every 1 + wait frames
-		[Fact]
-		public void ImportedSequenceTakesTurnsUnderARig()
+		// a0..a(count-1).png, picture n (10 + n) px wide, imported from frame 0 through the menu; returns the question asked
+		private static string ImportSequence(int count, int wait, int group)
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "xprite-tests", "anim-seq");
 			if (Directory.Exists(dir)) Directory.Delete(dir, true);
 			Directory.CreateDirectory(dir);
-			Color[] colors = { Color.Red, Color.Green, Color.Blue, Color.Yellow };
-			for (int i = 0; i < 4; i++)
+			for (int i = 0; i < count; i++)
 			{
 				using (var bmp = new Bitmap(10 + i, 10))
 				{
-					using (var g = Graphics.FromImage(bmp)) g.Clear(colors[i]);
+					using (var g = Graphics.FromImage(bmp)) g.Clear(Color.Red);
 					bmp.Save(Path.Combine(dir, "a" + i + ".png"), System.Drawing.Imaging.ImageFormat.Png);
 				}
 			}
@@ -496,13 +494,20 @@ namespace Xprite.Tests
 			var found = AnswerMessage(DialogResult.Yes);
 			AnswerOnce<dlgImportAnim>(d =>
 			{
-				d.cmbGroup.SelectedIndex = 2;
+				d.cmbGroup.SelectedIndex = group;
 				d.txtStartFrame.Text = "0";
-				d.txtWait.Text = "1";
+				d.txtWait.Text = wait.ToString();
 				d.OK_Button.PerformClick();
 			});
 			Click(P.menuImportAnim);
-			Assert.StartsWith("4枚の連番画像が見つかりました。", found());
+			return found();
+		}
+
+		// 連番画像をインポート: name0..nameN become a rig with one child per picture, taking turns every 1 + wait frames
+		[Fact]
+		public void ImportedSequenceTakesTurnsUnderARig()
+		{
+			Assert.StartsWith("4枚の連番画像が見つかりました。", ImportSequence(4, 1, 2));
 			AssetClass a = Ui.Get(() => Assets.a);
 			Assert.Equal(5, (int)a.AssetCount);
 			Assert.Equal("*SystemRig", a.getAssetPath(0));
@@ -523,6 +528,16 @@ namespace Xprite.Tests
 				}
 			}
 			Assert.Equal(5, Ui.Get(() => Assets.lstAsset.Items.Count));
+		}
+
+		// waits that run past the last frame end the sequence there: 5 pictures of 4 frames each over 30 frames
+		[Fact]
+		public void ImportedSequenceEndsAtTheLastFrame()
+		{
+			ImportSequence(5, 3, 1);
+			var last = At((int)M.totalSec - 1);
+			Assert.True(last[1]);
+			Assert.Equal(12, last.get_Right(3));      // the third picture again, frames 28 and 29 of its 28..31
 		}
 
 		[Fact]

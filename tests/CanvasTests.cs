@@ -208,13 +208,13 @@ namespace Xprite.Tests
 		}
 
 		[Fact]
-		public void WheelOnTheCanvasChangesDepth()
+		public void WheelOnTheFocusBoxChangesDepth()
 		{
 			NewWithNode(Color.Red);
 			var onWheel = typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic);
-			Ui.Run(() => onWheel.Invoke(Pic, new object[] { new MouseEventArgs(MouseButtons.None, 0, 8, 8, -120) }));
+			Ui.Run(() => onWheel.Invoke(P.txtFocusArea.TextBox, new object[] { new MouseEventArgs(MouseButtons.None, 0, 8, 8, -120) }));
 			Assert.Equal(1, Pose(0).get_Depth(0));
-			Ui.Run(() => onWheel.Invoke(Pic, new object[] { new MouseEventArgs(MouseButtons.None, 0, 8, 8, 120) }));
+			Ui.Run(() => onWheel.Invoke(P.txtFocusArea.TextBox, new object[] { new MouseEventArgs(MouseButtons.None, 0, 8, 8, 120) }));
 			Assert.Equal(0, Pose(0).get_Depth(0));
 		}
 
@@ -542,7 +542,6 @@ namespace Xprite.Tests
 			Assert.Equal(3, M.Ghost[0].LifeTime);
 			Assert.Equal(2, M.Ghost[0].nodeB);
 			Assert.True(P.軌跡ToolStripMenuItem.Checked);
-			Ui.Run(() => Pic.Image.Save("/tmp/i3/trail.png"));
 			AssertPixel(98, 83, Color.Yellow);           // the band the pair swept over the last frames
 			AssertPixel(60, 83, Bg);
 		}

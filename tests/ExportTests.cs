@@ -162,10 +162,10 @@ namespace Xprite.Tests
 			}
 		}
 
-		private static string SpriteSheet(string name, int type, bool mul4, bool trim)
+		private static string SpriteSheet(string name, int type, bool mul4, bool trim, bool desc = true)
 		{
 			string path = Path.Combine(Dir(name), name + ".png");
-			Ui.Answer<dlgSpriteSheet>(d => { d.cmbType.SelectedIndex = type; d.chkMul4.Checked = mul4; d.chkTrim.Checked = trim; });
+			Ui.Answer<dlgSpriteSheet>(d => { d.cmbType.SelectedIndex = type; d.chkMul4.Checked = mul4; d.chkTrim.Checked = trim; d.chkDesc.Checked = desc; });
 			AnswerFile(path);
 			Ui.Click(Ui.Main, "スプライトシートエクスポートToolStripMenuItem_Click");
 			return path;
@@ -220,6 +220,15 @@ namespace Xprite.Tests
 				Assert.Equal(new Size(52, 900), sheet.Size);
 				AssertColor(Color.Blue, sheet, 40, 29 * 30 + 23);
 			}
+		}
+
+		[Fact]
+		public void SpriteSheetWithoutInfoWritesNoText()
+		{
+			TwoNodeProject();
+			string path = SpriteSheet("noinfo", 0, false, false, false);
+			Assert.True(File.Exists(path));
+			Assert.False(File.Exists(Path.ChangeExtension(path, ".txt")));
 		}
 
 		// the text of a message box (Mono's MessageBoxForm draws it from a field)

@@ -158,6 +158,7 @@ namespace Xprite {
             this.groupSelect[0] = true;
             if (!this.isInit) {
                 this.p.txtFocusArea.KeyDown += new KeyEventHandler(this.kDown);
+                this.p.txtFocusArea.TextBox.MouseWheel += new MouseEventHandler(this.mWheel);
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseMove += new MouseEventHandler(this.mMove);
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseDown += new MouseEventHandler(this.mDown);
                 ((PictureBox) NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmMain.Ins), null, "picMain", new object[0], null, null, null)).MouseUp += new MouseEventHandler(this.mUp);
