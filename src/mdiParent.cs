@@ -314,7 +314,7 @@ public partial class mdiParent : Form
 					int lastWait = Convert.ToInt16(dlgImportAnim.txtWait.Text);
 					for (int wait = firstWait; wait <= lastWait; wait++)
 					{
-						if (Operators.ConditionalCompareObjectGreater(index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text), Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1), false))
+						if (index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text) > lastFrame)
 						{
 							break;
 						}
