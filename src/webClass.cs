@@ -75,10 +75,11 @@ namespace Xprite {
 		/// </summary>
 		public string getHttp(ref string url) {
 			try {
-				Stream objStream = wc.OpenRead(url);
-				StreamReader objReader = new StreamReader(objStream, Encoding.UTF8);
-				string sLine = objReader.ReadToEnd();
-                return sLine;
+				using (Stream objStream = wc.OpenRead(url))
+				using (StreamReader objReader = new StreamReader(objStream, Encoding.UTF8)) {
+					string sLine = objReader.ReadToEnd();
+					return sLine;
+				}
 			} catch (Exception) {
 				return "";
 			}

@@ -75,6 +75,36 @@ namespace Xprite.Tests
 			finally { Close(win); }
 		}
 
+		// an answer that is not "version,versionPath,adImageUrl,adPageUrl" (an error page, a word for the version,
+		// a version with one field) starts the program without notice or ad
+		[Theory]
+		[InlineData("<html><body>Error</body></html>")]
+		[InlineData("new,http://x/download.html,http://x/ad.png,http://x/ad.html")]
+		[InlineData("120,http://x/download.html")]
+		public void MalformedAnswerShowsNeither(string answer)
+		{
+			int port = FreePort();
+			// an exception left on the update thread ends the program
+			Exception thrown = null;
+			UnhandledExceptionEventHandler seen = (s, e) => thrown = (Exception)e.ExceptionObject;
+			AppDomain.CurrentDomain.UnhandledException += seen;
+			try
+			{
+				using (AnswerText(port, answer))
+				{
+					var win = Start(port);
+					try
+					{
+						Assert.Null(thrown);
+						Assert.False(Ui.Get(() => win.Notification.Visible));
+						Assert.False(Ui.Get(() => win.adArea.Visible));
+					}
+					finally { Close(win); }
+				}
+			}
+			finally { AppDomain.CurrentDomain.UnhandledException -= seen; }
+		}
+
 		// バージョン情報 shows Xprite and its version; HTMLヘルプを表示 opens the page shipped beside the program
 		[Fact]
 		public void HelpMenuShowsVersionAndShipsTheHelpPage()
@@ -134,6 +164,30 @@ namespace Xprite.Tests
 			{
 				try { P.Kill(); P.WaitForExit(); } catch (InvalidOperationException) { }
 			}
+		}
+
+		// a listener on 127.0.0.1 that answers every request with the text
+		private static IDisposable AnswerText(int port, string text)
+		{
+			var l = new HttpListener();
+			l.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			l.Start();
+			new Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						var c = l.GetContext();
+						byte[] body = System.Text.Encoding.UTF8.GetBytes(text);
+						c.Response.ContentLength64 = body.Length;
+						c.Response.OutputStream.Write(body, 0, body.Length);
+						c.Response.Close();
+					}
+				}
+				catch (Exception) { } // the listener was closed
+			}) { IsBackground = true }.Start();
+			return l;
 		}
 
 		private static Server Serve(int port, int version)

@@ -786,13 +786,22 @@ namespace Xprite
             string buf = w.getHttp(ref url);
             if (string.CompareOrdinal(buf, "") == 0) return;
 
-            currentVer = System.Convert.ToInt32(Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1));
-            buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
-            versionPath = Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1);
-            buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
-            adIMG = Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1);
-            buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
-            adPath = buf;
+            try
+            {
+                currentVer = System.Convert.ToInt32(Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1));
+                buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
+                versionPath = Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1);
+                buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
+                adIMG = Strings.Mid(buf, 1, Strings.InStr(buf, ",", CompareMethod.Binary) - 1);
+                buf = Strings.Mid(buf, Strings.InStr(buf, ",", CompareMethod.Binary) + 1);
+                adPath = buf;
+            }
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                currentVer = MY_VERSION;
+                ProjectData.ClearProjectError();
+            }
         }
     }
 }
