@@ -132,6 +132,18 @@ namespace Xprite.Tests
 		}
 
 		[Fact]
+		public void ExportDrawsAWideTurnedNodeAsTheCanvasDoes()
+		{
+			NewWithNode(Color.Red);
+			MoveBy10(10, 5);
+			Key(Keys.Right | Keys.Control | Keys.Shift);     // twice as wide, then 90 degrees: it stands up
+			Key(Keys.Left | Keys.Alt, 9);
+			Bitmap frame = Ui.Get(() => M.exportBlt(0, Bg));
+			Assert.Equal(Color.Red.ToArgb(), Ui.Get(() => frame.GetPixel(120, 75)).ToArgb());
+			Assert.Equal(Bg.ToArgb(), Ui.Get(() => frame.GetPixel(132, 58)).ToArgb());
+		}
+
+		[Fact]
 		public void DepthOrderAndColourDecideThePicture()
 		{
 			NewWithNode(Color.Red);
@@ -577,6 +589,15 @@ namespace Xprite.Tests
 			Ui.Click(P, "描画補間モード設定ToolStripMenuItem_Click");
 			Ui.Click(P, "描画補間モード設定ToolStripMenuItem_Click");
 			Assert.Equal(0, M.g.getInterpolateMode());
+		}
+
+		[Fact]
+		public void InterpolationModeThreeIsSetAndDrawn()
+		{
+			NewWithNode(Color.Red);
+			Ui.Run(() => { M.g.setInterpolateMode(3); M.blt(0); });
+			Assert.Equal(3, M.g.getInterpolateMode());
+			AssertPixel(4, 12, Color.Red);
 		}
 
 		// ---- 8. settings ----

@@ -205,7 +205,7 @@ namespace Xprite {
                     _g[0].InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                     break;
                 case 3:
-                    _g[0].InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.Invalid;
+                    _g[0].InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     break;
                 default:
                     _g[0].InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bilinear;
@@ -222,7 +222,7 @@ namespace Xprite {
                     return 1;
                 case System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor:
                     return 2;
-                case System.Drawing.Drawing2D.InterpolationMode.Invalid:
+                case System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic:
                     return 3;
                 default:
                     return 0;
@@ -234,8 +234,10 @@ namespace Xprite {
             _LastIndex = picBoxes.Count - 1;
             for (int _i = 0; _i <= _LastIndex; _i++)
             {
+                if (this._g[_i] != null) { this._g[_i].Dispose(); priSur.Dispose(); }
                 priSur = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                 this._g[_i] = Graphics.FromImage(priSur);
+                if (this._ctrl[_i] != null) { flipG.Dispose(); this._ctrl[_i].Dispose(); }
                 this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image = this._ctrl[_i];
                 flipG = System.Drawing.Graphics.FromImage(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image);
@@ -250,6 +252,7 @@ namespace Xprite {
             _LastIndex = picBoxes.Count - 1;
             for (int _i = 0; _i <= _LastIndex; _i++)
             {
+                if (this._ctrl[_i] != null) { flipG.Dispose(); this._ctrl[_i].Dispose(); }
                 this._ctrl[_i] = new System.Drawing.Bitmap(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Width, ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Height, System.Drawing.Imaging.PixelFormat.Format32bppRgb);
                 ((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image = this._ctrl[_i];
                 flipG = System.Drawing.Graphics.FromImage(((System.Windows.Forms.PictureBox)(this._picBox[_i])).Image);
@@ -265,7 +268,7 @@ namespace Xprite {
             ((System.Windows.Forms.PictureBox)(this._picBox[0])).Refresh();
         }
         public bool loadPic(ref string path, byte Index) {
-            if (Index > _texCount) { return false; }
+            if (Index >= _texCount) { return false; }
             if (!System.IO.File.Exists(path))
             {
                 return false;
@@ -281,7 +284,7 @@ namespace Xprite {
                     if (this._tex[Index] != null)
                     {
                         this._tex[Index].Dispose();
-                        this._texShadow[Index].Dispose();
+                        if (this._texShadow[Index] != null) { this._texShadow[Index].Dispose(); }
                     }
                     this._tex[Index] = new System.Drawing.Bitmap(path);
                     if (_trans[Index] != null) {
@@ -290,6 +293,7 @@ namespace Xprite {
                     }
 
                     this._tex[Index].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
+                    this._trans[Index] = Graphics.FromImage(this._tex[Index]);
                     this._texName[Index] = path;
                     this._texEnable[Index] = true;
                     makeShadowImg(Index);
@@ -362,6 +366,7 @@ namespace Xprite {
                         this._trans[_outIndex] = Graphics.FromImage(this._tex[_outIndex]);
                         this._trans[_outIndex].DrawImage(_tmpTex, System.Convert.ToInt32(_tmpTex.Height * 0.5 - _tmpTex.Width * 0.5), 0, _tmpTex.Width, _tmpTex.Height);
                     }
+                    _tmpTex.Dispose();
                     this._tex[_outIndex].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
                     this._texName[_outIndex] = path;
                     this._texEnable[_outIndex] = true;
@@ -377,7 +382,7 @@ namespace Xprite {
 		if (this._tex[index] != null)
 		{
 			this._tex[index].Dispose();
-			this._texShadow[index].Dispose();
+			if (this._texShadow[index] != null) { this._texShadow[index].Dispose(); }
 		}
 		if (this._trans[index] != null) {
 			this._trans[index].Dispose();
@@ -400,6 +405,7 @@ namespace Xprite {
 			this._trans[index] = Graphics.FromImage(this._tex[index]);
 			this._trans[index].DrawImage(_tmpTex, System.Convert.ToInt32(_tmpTex.Height * 0.5 - _tmpTex.Width * 0.5), 0, _tmpTex.Width, _tmpTex.Height);
 		}
+		_tmpTex.Dispose();
 		this._tex[index].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
 		this._texName[index] = path;
 		this._texEnable[index] = true;
@@ -451,7 +457,7 @@ namespace Xprite {
         }
         public void TextureFill(System.Byte index, System.Drawing.Color c) {
             if (this._tex[index] == null) { return; }
-            this._trans[index].FillRectangle((System.Drawing.Brush)new SolidBrush(c), 0, 0, this._tex[index].Width, this._tex[index].Height);
+            using (SolidBrush _fill = new SolidBrush(c)) { this._trans[index].FillRectangle(_fill, 0, 0, this._tex[index].Width, this._tex[index].Height); }
         }
         public void FlushTexture(System.Byte index) {
             // warning for ARGB, it takes more long time
@@ -496,8 +502,8 @@ namespace Xprite {
             _trans[toIndex].TranslateTransform(
                 System.Convert.ToSingle(X - (System.Math.Sqrt(System.Math.Pow(_RECT.Width * xScale, 2) + System.Math.Pow(_RECT.Height * yScale, 2)) / 2d) * System.Math.Cos(PI * (Angle + 45) / 180d) + _RECT.Width * xScale / 2),
                 System.Convert.ToSingle(Y - (System.Math.Sqrt(System.Math.Pow(_RECT.Width * xScale, 2) + System.Math.Pow(_RECT.Height * yScale, 2)) / 2d) * System.Math.Sin(PI * (Angle + 45) / 180d) + _RECT.Height * yScale / 2));
-            _trans[toIndex].ScaleTransform(xScale, yScale);
             _trans[toIndex].RotateTransform(Angle);
+            _trans[toIndex].ScaleTransform(xScale, yScale);
             //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
             _trans[toIndex].DrawImage(this._tex[texIndex], new Rectangle(0, 0, W, H), L, T, W, H, GraphicsUnit.Pixel, _iAttr);
             _trans[toIndex].ResetTransform();
@@ -538,7 +544,7 @@ namespace Xprite {
         }
         public System.Drawing.PointF[] getBB(ref int ctrlIndex, ref int texIndex, ref int X, ref int Y, ref int L, ref int T, ref int W, ref int H, ref float xScale, ref float yScale, ref float Angle, ref int Intensity)
         {
-            if (texIndex >= _texCount - 1 | texIndex == -1) { return null; }
+            if (texIndex > _texCount - 1 | texIndex == -1) { return null; }
             if (this._tex[texIndex] == null) { return null; }
             if (xScale == 0 | yScale == 0) { return null; }
             _RECT.X = L;
@@ -549,8 +555,8 @@ namespace Xprite {
             this._g[ctrlIndex].TranslateTransform(
                 System.Convert.ToSingle(X - (System.Math.Sqrt(System.Math.Pow(_RECT.Width * xScale, 2) + System.Math.Pow(_RECT.Height * yScale, 2)) / 2d) * System.Math.Cos(PI * (Angle + 45) / 180d) + _RECT.Width * xScale / 2),
                 System.Convert.ToSingle(Y - (System.Math.Sqrt(System.Math.Pow(_RECT.Width * xScale, 2) + System.Math.Pow(_RECT.Height * yScale, 2)) / 2d) * System.Math.Sin(PI * (Angle + 45) / 180d) + _RECT.Height * yScale / 2));
-            this._g[ctrlIndex].ScaleTransform(xScale, yScale);
             this._g[ctrlIndex].RotateTransform(Angle);
+            this._g[ctrlIndex].ScaleTransform(xScale, yScale);
 
             Point[] arr = new Point[] { new Point(0, 0), 
                 new Point(this._tex[texIndex].Width, 0),
@@ -608,14 +614,14 @@ namespace Xprite {
             ZMat[0, 0] = scaleX;
             ZMat[1, 1] = scaleY;
             // Matrix C : Rotate
-            rMat[0, 0] = System.Math.Cos(PI * (angle + 45) / 180d);
-            rMat[1, 0] = System.Math.Sin(PI * (angle + 45) / 180d);
-            rMat[0, 1] = System.Math.Sin(PI * (angle + 45) / 180d) * (-1);
-            rMat[1, 1] = System.Math.Cos(PI * (angle + 45) / 180d);
+            rMat[0, 0] = System.Math.Cos(PI * angle / 180d);
+            rMat[1, 0] = System.Math.Sin(PI * angle / 180d);
+            rMat[0, 1] = System.Math.Sin(PI * angle / 180d) * (-1);
+            rMat[1, 1] = System.Math.Cos(PI * angle / 180d);
 
             // mul above Matrices
-            newMat = mulMatrix(tMat, ZMat);
-            newMat = mulMatrix(newMat, rMat);
+            newMat = mulMatrix(tMat, rMat);
+            newMat = mulMatrix(newMat, ZMat);
 
             outPut.X = (int)Math.Round(((Vector[0] * newMat[0, 0]) + (Vector[1] * newMat[0, 1]) + (Vector[2] * newMat[0, 2])));
             outPut.Y = (int)Math.Round(((Vector[0] * newMat[1, 0]) + (Vector[1] * newMat[1, 1]) + (Vector[2] * newMat[1, 2])));
@@ -678,6 +684,7 @@ namespace Xprite {
             System.Drawing.Drawing2D.GraphicsPath _gp = new System.Drawing.Drawing2D.GraphicsPath();
             _gp.AddLines(Points);
             this._g[ctrlIndex].FillPath(this._b, _gp);
+            _gp.Dispose();
         }
         public void transPath(ref int Index, ref Point[] Points, ref System.Byte A, ref System.Byte R, ref System.Byte G, ref System.Byte B) {
             this._b.Color = System.Drawing.Color.FromArgb(A, R, G, B);
@@ -685,6 +692,7 @@ namespace Xprite {
             System.Drawing.Drawing2D.GraphicsPath _gp = new System.Drawing.Drawing2D.GraphicsPath();
             _gp.AddLines(Points);
             this._trans[Index].FillPath(this._b, _gp);
+            _gp.Dispose();
         }
 
         //-----------------
@@ -814,7 +822,7 @@ namespace Xprite {
                                 {
                                     this._tex[i].Dispose();
                                     this._tex[i] = null;
-                                    this._texShadow[i].Dispose();
+                                    if (this._texShadow[i] != null) { this._texShadow[i].Dispose(); }
                                     this._texShadow[i] = null;
                                     this._texName[i] = "";
                                     this._texEnable[i] = false;
