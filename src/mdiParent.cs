@@ -64,6 +64,11 @@ public partial class mdiParent : Form
 			else
 			{
 				saveFileDialog.Dispose();
+				if (isChecked)
+				{
+					((MainClass)MainClass.Ins).undo.Undo();
+				}
+				dlgSpriteSheet.Dispose();
 				return;
 			}
 			saveFileDialog.Dispose();
@@ -104,6 +109,7 @@ public partial class mdiParent : Form
 						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
+					graphics.Dispose();
 					text = Conversions.ToString(Operators.ConcatenateObject(text, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("horizontalCount:", NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null)), "\r\n"), "verticalCount:"), 1)));
 					break;
 				}
@@ -139,6 +145,7 @@ public partial class mdiParent : Form
 						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
+					graphics.Dispose();
 					text = Conversions.ToString(Operators.ConcatenateObject(text, Operators.ConcatenateObject("horizontalCount:" + Conversions.ToString(1) + "\r\n" + "verticalCount:", NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))));
 					break;
 				}
@@ -190,6 +197,7 @@ public partial class mdiParent : Form
 						NewLateBinding.LateCall(graphics, null, "DrawImage", drawArguments, null, null, copyBack, true);
 						frameImage.Dispose();
 					}
+					graphics.Dispose();
 					text = text + "horizontalCount:" + Conversions.ToString(columns) + "\r\n" + "verticalCount:" + Conversions.ToString((Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null))) + columns - 1) / columns);
 					break;
 				}
@@ -210,6 +218,8 @@ public partial class mdiParent : Form
 			streamWriter.Write(text);
 			streamWriter.Close();
 		}
+		image.Dispose();
+		dlgSpriteSheet.Dispose();
 		if (isChecked)
 		{
 			((MainClass)MainClass.Ins).undo.Undo();

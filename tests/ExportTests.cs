@@ -231,6 +231,19 @@ namespace Xprite.Tests
 			Assert.False(File.Exists(Path.ChangeExtension(path, ".txt")));
 		}
 
+		// trim ticked, then the file dialog cancelled: the canvas is left as it was
+		[Fact]
+		public void SpriteSheetTrimThenCancelKeepsTheCanvas()
+		{
+			TwoNodeProject();
+			Ui.Answer<dlgSpriteSheet>(d => { d.cmbType.SelectedIndex = 0; d.chkTrim.Checked = true; });
+			AnswerFile(null);
+			Ui.Click(Ui.Main, "スプライトシートエクスポートToolStripMenuItem_Click");
+			Assert.Equal(0, Ui.Pending);
+			Assert.Equal(48, Project.Main.canvasW);
+			Assert.Equal(32, Project.Main.canvasH);
+		}
+
 		// the text of a message box (Mono's MessageBoxForm draws it from a field)
 		private static string MessageText(Form f)
 		{
@@ -359,6 +372,17 @@ namespace Xprite.Tests
 			Assert.Equal("hello", ((XmlElement)first0.SelectSingleNode("userdatas/userdata[@index='1']")).GetAttribute("data"));
 		}
 
+		// user data with quotes, an ampersand and angle brackets stays well-formed and reads back the same
+		[Fact]
+		public void XmlUserDataIsEscaped()
+		{
+			TwoNodeProject();
+			Ui.Run(() => { ((frmFrame)frmFrame.Ins).txtUserData1.Text = "say \"hi\" & <bye>"; Project.Main.frameIndex = 1; });
+			SaveAs("userdata");
+			var xml = ExportXml("xmluserdata", d => d.chkUserData1.Checked = true);
+			Assert.Equal("say \"hi\" & <bye>", ((XmlElement)xml.SelectSingleNode("//frame[@index='0']/userdatas/userdata[@index='1']")).GetAttribute("data"));
+		}
+
 		// nodes hidden in a frame are left out when chkHidden is set
 		[Fact]
 		public void XmlLeavesOutHiddenNodes()
@@ -373,7 +397,24 @@ namespace Xprite.Tests
 			Assert.Equal(1, left.SelectNodes("//frame[@index='29']/node").Count);
 		}
 
-		// chkRig writes the rig (*System) node as a point where it stands, the guide origin off
+		// a trail set on the project writes no trail nodes when the trail export is not ticked
+		[Fact]
+		public void XmlWritesNoTrailNodesUnlessTicked()
+		{
+			TwoNodeProject();
+			Ui.Run(() => { var g = Project.Main.Ghost[0]; g.isEnabled = true; g.LifeTime = 2; g.nodeA = 0; g.nodeB = 1; g.A = 255; });
+			// a new project keeps the trail (MainClass lives on): the saved file holds it, turn it off for the next tests
+			try { SaveAs("trail"); }
+			finally { Ui.Run(() => Project.Main.Ghost[0].isEnabled = false); }
+			var xml = ExportXml("xmltrail", d => d.chkNodeCount.Checked = true);
+			Assert.Equal(2, xml.SelectNodes("/doc/assets/asset").Count);
+			var frame = (XmlElement)xml.SelectSingleNode("//frame[@index='5']");
+			Assert.Equal("2", frame.GetAttribute("node_num"));
+			Assert.Equal(2, frame.SelectNodes("node").Count);
+			Assert.Empty(xml.SelectNodes("//node[@res_id='2']").Cast<XmlNode>());
+		}
+
+		// chkRig writes the rig (*System) node as a point where it stands, without and with the guide origin
 		[Fact]
 		public void XmlRigNodeIsWrittenAsAPoint()
 		{
@@ -393,6 +434,10 @@ namespace Xprite.Tests
 			Assert.Equal("*System Rig", xml.SelectSingleNode("/doc/assets/asset[@id='2']/@path").Value);
 			var rig = (XmlElement)xml.SelectSingleNode("//frame[@index='0']/node[@res_id='2']");
 			Assert.Equal(new[] { "10", "12", "10", "12", "10", "12", "10", "12" }, new[] { "x1", "y1", "x2", "y2", "x3", "y3", "x4", "y4" }.Select(rig.GetAttribute).ToArray());
+			// from the guide origin (24,16) each corner is taken once
+			xml = ExportXml("xmlrigguide", d => d.chkRig.Checked = true);
+			rig = (XmlElement)xml.SelectSingleNode("//frame[@index='0']/node[@res_id='2']");
+			Assert.Equal(new[] { "-14", "-4", "-14", "-4", "-14", "-4", "-14", "-4" }, new[] { "x1", "y1", "x2", "y2", "x3", "y3", "x4", "y4" }.Select(rig.GetAttribute).ToArray());
 		}
 
 		private static string[] Lines(string path)

@@ -75,6 +75,8 @@ namespace Xprite
             // '==================================================================
             // 設定
 
+            try
+            {
             {
                 var withBlock = new dlgXMLsetting();
                 if (withBlock.ShowDialog() != System.Windows.Forms.DialogResult.OK)
@@ -87,6 +89,7 @@ namespace Xprite
                 if (outputSetting.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 {
                     outputSetting.Dispose();
+                    withBlock.Dispose();
                     return;
                 }
 
@@ -165,7 +168,7 @@ namespace Xprite
                     }
                     else if (Strings.InStr(a.getAssetPath(i), "*System") == 0)
                     {
-                        outputXML += "\t\t<asset id=\"" + Conversions.ToString(i) + "\" path=\"XML/" + OutputFolderName + "/" + Strings.Mid(a.getAssetPath(i), Strings.InStrRev(a.getAssetPath(i), "/") + 1) + "\"/>\n";
+                        outputXML += "\t\t<asset id=\"" + Conversions.ToString(i) + "\" path=\"XML/" + System.Security.SecurityElement.Escape(OutputFolderName + "/" + Strings.Mid(a.getAssetPath(i), Strings.InStrRev(a.getAssetPath(i), "/") + 1)) + "\"/>\n";
                         objAsset += 1;
                     }
                 }
@@ -176,7 +179,7 @@ namespace Xprite
                     if (File.Exists(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png") == true)
                         FileSystem.Kill(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png");
                     ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[] { Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1) }, null, null, null)).Save((My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
-                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, "\t\t<asset id=\"" + a.AssetCount + "\" path=\"" + "XML/" + OutputFolderName + "/reserved_ghost.png" + "\"/>" + "\n"));
+                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, "\t\t<asset id=\"" + a.AssetCount + "\" path=\"" + "XML/" + System.Security.SecurityElement.Escape(OutputFolderName) + "/reserved_ghost.png" + "\"/>" + "\n"));
                 }
                 outputXML += "\t</assets>\n";
                 // モーション
@@ -194,7 +197,7 @@ namespace Xprite
                     pFile = new tmpFileClass();
                     pFile.load(checkPath);
                     pFile.linearInterpolate();
-                    outputXML += "\t\t<motion name=\"" + Conversions.ToString(Strings.Mid(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1), 1, Strings.Len(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1)) - 4)) + "\" frames=\"" + Conversions.ToString(pFile.totalFrame) + "\">\n";
+                    outputXML += "\t\t<motion name=\"" + System.Security.SecurityElement.Escape(Conversions.ToString(Strings.Mid(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1), 1, Strings.Len(Strings.Mid(checkPath, Strings.InStrRev(checkPath, Path.DirectorySeparatorChar.ToString()) + 1)) - 4))) + "\" frames=\"" + Conversions.ToString(pFile.totalFrame) + "\">\n";
                     // フレームペア
                     for (i = 0; i <= pFile.totalFrame - 1; i++)
                     {
@@ -236,7 +239,7 @@ namespace Xprite
                                     {
                                         for (d = 0; d <= pFile.Ghost[b].LifeTime - 1; d++)
                                         {
-                                            if (i - d > 0)
+                                            if (i - d > 0 && ((MainClass.PauseClass)pFile.pauses[i - d]).get_Right(pFile.Ghost[b].nodeA) > 0)
                                             {
                                                 nodeNum += 1;
                                             }
@@ -477,14 +480,14 @@ namespace Xprite
                                         tmpV = pFile.nodeBB(rayer[f], i, 1d, 1d);
                                         if (Strings.InStr(a.getAssetPath(rayer[f]), "*System") != 0)
                                         {
-                                            tmpV[0].X = (float)(((MainClass.PauseClass)pFile.pauses[i]).get_X(rayer[f]) - oX);
+                                            tmpV[0].X = (float)((MainClass.PauseClass)pFile.pauses[i]).get_X(rayer[f]);
                                             tmpV[0].Y = (float)((MainClass.PauseClass)pFile.pauses[i]).get_Y(rayer[f]);
-                                            tmpV[1].X = (float)(tmpV[0].X - oX);
-                                            tmpV[1].Y = (float)(tmpV[0].Y - oY);
-                                            tmpV[2].X = (float)(tmpV[0].X - oX);
-                                            tmpV[2].Y = (float)(tmpV[0].Y - oY);
-                                            tmpV[3].X = (float)(tmpV[0].X - oX);
-                                            tmpV[3].Y = (float)(tmpV[0].Y - oY);
+                                            tmpV[1].X = tmpV[0].X;
+                                            tmpV[1].Y = tmpV[0].Y;
+                                            tmpV[2].X = tmpV[0].X;
+                                            tmpV[2].Y = tmpV[0].Y;
+                                            tmpV[3].X = tmpV[0].X;
+                                            tmpV[3].Y = tmpV[0].Y;
                                         }
                                         switch (withBlock.cmbVertexSetting.SelectedIndex)
                                         {
@@ -614,7 +617,7 @@ namespace Xprite
 
                             for (c = 0; c <= pFile.Ghost.Length - 1; c++)
                             {
-                                if (pFile.Ghost[c].isEnabled == true & pFile.Ghost[c].LifeTime > 0)
+                                if (withBlock.chkGhost.Checked == true & pFile.Ghost[c].isEnabled == true & pFile.Ghost[c].LifeTime > 0)
                                 {
                                     for (d = 0; d <= pFile.Ghost[c].LifeTime - 1; d++)
                                     {
@@ -786,19 +789,19 @@ namespace Xprite
                                 outputXML += "\t\t\t\t<userdatas num=\"" + Conversions.ToString(outputFrames) + "\">\n";
                                 if (withBlock.chkUserData1.Checked)
                                 {
-                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(1) + "\" data=\"", pFile.userData[0][i]), "\" />"), "\n")));
+                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(1) + "\" data=\"", System.Security.SecurityElement.Escape(Conversions.ToString(pFile.userData[0][i]))), "\" />"), "\n")));
                                 }
                                 if (withBlock.chkUserData2.Checked)
                                 {
-                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(2) + "\" data=\"", pFile.userData[1][i]), "\" />"), "\n")));
+                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(2) + "\" data=\"", System.Security.SecurityElement.Escape(Conversions.ToString(pFile.userData[1][i]))), "\" />"), "\n")));
                                 }
                                 if (withBlock.chkUserData3.Checked)
                                 {
-                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(3) + "\" data=\"", pFile.userData[2][i]), "\" />"), "\n")));
+                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(3) + "\" data=\"", System.Security.SecurityElement.Escape(Conversions.ToString(pFile.userData[2][i]))), "\" />"), "\n")));
                                 }
                                 if (withBlock.chkUserData4.Checked)
                                 {
-                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(4) + "\" data=\"", pFile.userData[3][i]), "\" />"), "\n")));
+                                    outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(4) + "\" data=\"", System.Security.SecurityElement.Escape(Conversions.ToString(pFile.userData[3][i]))), "\" />"), "\n")));
                                 }
                                 outputXML += "\t\t\t\t</userdatas>\n";
                             }
@@ -820,7 +823,11 @@ namespace Xprite
             xw = new StreamWriter(outputName);
             xw.Write(outputXML);
             xw.Close();
-            this.Enabled = true;
+            }
+            finally
+            {
+                this.Enabled = true;
+            }
             if (Open)
             {
                 Process.Start(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName);

@@ -67,6 +67,8 @@ namespace Xprite
                     }
 
                     Enabled = false;
+                    try
+                    {
 
                     // バー表示開始
                     lblStatus.Text = "エクスポート中 ";
@@ -800,9 +802,12 @@ namespace Xprite
                     StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
                     sw2.Write(s);
                     sw2.Close();
-
-                    // フォームを閉じて処理終了
-                    Enabled = true;
+                    }
+                    finally
+                    {
+                        // フォームを閉じて処理終了
+                        Enabled = true;
+                    }
                     lblStatus.Text = "エクスポートしました " + ghostFolder + "/" + motionName + ".csv";
 
                     // エクスプローラー起動
