@@ -68,11 +68,11 @@ namespace Xprite
 				}
 				else if (Strings.InStr(d, "*Not", CompareMethod.Binary) != 0)
 				{
-					AddAsset(Strings.Mid(d, Strings.Len("*Not Found ") + 1));
+					if (!AddAsset(Strings.Mid(d, Strings.Len("*Not Found ") + 1))) return false;
 				}
 				else
 				{
-					AddAsset(Path.GetFullPath(d));
+					if (!AddAsset(Path.GetFullPath(d))) return false;
 				}
 				d = stream.ReadLine();
 				setAssetName(i, stream.ReadLine());

@@ -18,6 +18,8 @@ namespace Xprite
 			int i;
 			int j;
 			System.IO.StreamReader stm = new System.IO.StreamReader(path);
+			try
+			{
 			int myAsset = Conversions.ToInteger(stm.ReadLine()); // 現在のバージョンを伝える情報
 			canvasW = Conversions.ToInteger(stm.ReadLine()); // 画面の幅
 			canvasH = Conversions.ToInteger(stm.ReadLine()); // 画面の高さ
@@ -195,6 +197,11 @@ namespace Xprite
 			frameIndex = 0;
 			blt(nowFrame);
 			return true;
+			}
+			finally
+			{
+				stm.Close();
+			}
 		}
 
 		[System.Runtime.CompilerServices.IndexerName("UserDat")]
@@ -241,7 +248,7 @@ namespace Xprite
 				int num5;
 				if (value > motionSec) // 総秒数を増やす
 				{
-					int num6 = totalFrame;
+					int num6 = checked(totalFrame + 1);
 					num = checked((int)Math.Round(value));
 					frame = num6;
 					for (; frame <= num; frame = checked(frame + 1))
@@ -757,7 +764,7 @@ namespace Xprite
 				Conversions.ToSingle(g.get_texWidth(num)),
 				Conversions.ToSingle(g.get_texHeight(num)),
 				Index,
-				nowFrame
+				Frame
 			);
 
 			((PauseClass)pauses[Frame]).set_Right(Index, 0);

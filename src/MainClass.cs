@@ -252,7 +252,7 @@ namespace Xprite
                 int lastFrame = this.totalFrame - 1;
                 for (int frame = 0; frame <= lastFrame; frame++)
                 {
-                    if (((PauseClass)this.pauses[frame])[0])
+                    if (!this.isAnyKey(frame))
                     {
                         this.pauses[frame] = new PauseClass(unitCount);
                     }
@@ -332,13 +332,15 @@ namespace Xprite
                             int assetEnd = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null), null, "AssetCount", new object[0], null, null, null), 1));
                             for (int asset = 0; asset <= assetEnd; asset++)
                             {
-                                if (current.tlGroup[asset] == gIndex)
+                                if (current.tlGroup[asset] == gIndex || this.isRelative)
                                 {
                                     int fromAngle;
                                     int toAngle;
                                     if (this.isRelative)
                                     {
                                         reverseIndex = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null), null, "AssetCount", new object[0], null, null, null), 1), asset));
+                                        if (current.tlGroup[reverseIndex] == gIndex)
+                                        {
                                         fromAngle = from.rAngle[reverseIndex];
                                         toAngle = to.rAngle[reverseIndex];
                                         if (toAngle - fromAngle > 180)
@@ -351,6 +353,8 @@ namespace Xprite
                                         }
                                         current.set_Angle(reverseIndex, (int)Math.Round(from.get_Angle(reverseIndex) + (double)(toAngle - fromAngle) / (double)span * step));
                                         this.childRotate(frame, reverseIndex, (double)(toAngle - fromAngle) / (double)span * step, reverseIndex);
+                                        }
+                                        if (current.tlGroup[asset] != gIndex) continue;
                                     }
                                     else
                                     {

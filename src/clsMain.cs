@@ -14,6 +14,8 @@ namespace Xprite
 				return false;
 			}
 			StreamReader streamReader = new StreamReader(path);
+			try
+			{
 			int version = Conversions.ToInteger(streamReader.ReadLine());
 			canvasW = Conversions.ToInteger(streamReader.ReadLine());
 			canvasH = Conversions.ToInteger(streamReader.ReadLine());
@@ -138,6 +140,11 @@ namespace Xprite
 			frameIndex = 0;
 			_ins.blt(_ins.nowFrame);
 			return true;
+			}
+			finally
+			{
+				streamReader.Close();
+			}
 		}
 
 		public bool load_98(string path)
@@ -147,6 +154,8 @@ namespace Xprite
 				return false;
 			}
 			StreamReader streamReader = new StreamReader(path);
+			try
+			{
 			int version = Conversions.ToInteger(streamReader.ReadLine());
 			canvasW = Conversions.ToInteger(streamReader.ReadLine());
 			canvasH = Conversions.ToInteger(streamReader.ReadLine());
@@ -270,6 +279,11 @@ namespace Xprite
 			frameIndex = 0;
 			_ins.blt(_ins.nowFrame);
 			return true;
+			}
+			finally
+			{
+				streamReader.Close();
+			}
 		}
 	}
 }

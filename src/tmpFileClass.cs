@@ -42,6 +42,8 @@ namespace Xprite
             int j;
 
             System.IO.StreamReader sr = new System.IO.StreamReader(path);
+            try
+            {
 
             int formatVersion = Conversions.ToInteger(sr.ReadLine());
 
@@ -130,6 +132,11 @@ namespace Xprite
             }
             sr.Close();
             return true;
+            }
+            finally
+            {
+                sr.Close();
+            }
         }
 
         public PointF[] nodeBB(int uIndex, int fIndex, double rx, double ry)
@@ -197,6 +204,7 @@ namespace Xprite
                 int endKey = 0;
                 int lastKey = totalFrame - 1;
                 int reverseIndex;
+                if (totalFrame == 0) return;
                 if (!((MainClass.PauseClass)pauses[totalFrame - 1])[gIndex])
                 {
                     for (int offset = 0; offset <= totalFrame - 1; offset++)
@@ -243,13 +251,15 @@ namespace Xprite
                             }
                             for (int asset = 0; asset <= nodeCount - 1; asset++)
                             {
-                                if (current.tlGroup[asset] == gIndex)
+                                if (current.tlGroup[asset] == gIndex || isRelative)
                                 {
                                     int fromAngle;
                                     int toAngle;
                                     if (isRelative)
                                     {
                                         reverseIndex = nodeCount - 1 - asset;
+                                        if (current.tlGroup[reverseIndex] == gIndex)
+                                        {
                                         fromAngle = from.rAngle[reverseIndex];
                                         toAngle = to.rAngle[reverseIndex];
                                         if (toAngle - fromAngle > 180)
@@ -262,6 +272,8 @@ namespace Xprite
                                         }
                                         current.set_Angle(reverseIndex, (int)Math.Round(from.get_Angle(reverseIndex) + (double)(toAngle - fromAngle) / (double)span * step));
                                         childRotate(frame, reverseIndex, (double)(toAngle - fromAngle) / (double)span * step, reverseIndex);
+                                        }
+                                        if (current.tlGroup[asset] != gIndex) continue;
                                     }
                                     else
                                     {

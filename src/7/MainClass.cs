@@ -11,6 +11,8 @@ namespace Xprite
 			if (!File.Exists(path))return false;
 			int i,j;
 			StreamReader sr=new StreamReader(path);
+			try
+			{
 			int version=Convert.ToInt32(sr.ReadLine());
 			canvasW=Convert.ToInt32(sr.ReadLine());
 			canvasH=Convert.ToInt32(sr.ReadLine());
@@ -76,6 +78,11 @@ namespace Xprite
 			frameIndex=0;
 			blt(nowFrame);
 			return true;
+			}
+			finally
+			{
+				sr.Close();
+			}
 		}
 
 		public bool load_96(string path){
@@ -83,6 +90,8 @@ namespace Xprite
 			int i, j;
 			StreamReader sr;
 			sr = new StreamReader(path);
+			try
+			{
 			int version = Convert.ToInt32(sr.ReadLine());
 			canvasW = Convert.ToInt32(sr.ReadLine());
 			canvasH = Convert.ToInt32(sr.ReadLine());
@@ -146,6 +155,11 @@ namespace Xprite
 			frameIndex = 0;
 			blt(nowFrame);
 			return true;
+			}
+			finally
+			{
+				sr.Close();
+			}
 		}
 
 		public bool load_95(string path){
@@ -153,6 +167,8 @@ namespace Xprite
 			int i, j;
 			StreamReader sr;
 			sr = new StreamReader(path);
+			try
+			{
 			int version = Convert.ToInt32(sr.ReadLine());
 			canvasW = Convert.ToInt32(sr.ReadLine());
 			canvasH = Convert.ToInt32(sr.ReadLine());
@@ -214,6 +230,11 @@ namespace Xprite
 			frameIndex = 0;
 			blt(nowFrame);
 			return true;
+			}
+			finally
+			{
+				sr.Close();
+			}
 		}
 	}
 }

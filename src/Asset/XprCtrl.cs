@@ -1447,6 +1447,8 @@ namespace Xprite
         {
             var nodeList = new global::System.Collections.ArrayList();
             var reader = new global::System.IO.StreamReader(path);
+            try
+            {
             for (int i = 0; i <= 7; i++)
             {
                 reader.ReadLine();
@@ -1480,6 +1482,11 @@ namespace Xprite
                 }
             }
             return true;
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
 
         private void btnDelete_KeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)

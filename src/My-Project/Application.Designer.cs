@@ -34,10 +34,11 @@ namespace Xprite {
                                     PauseClass target = (PauseClass)(pauses[current]);
                                     PauseClass first = (PauseClass)(pauses[startKey]);
                                     PauseClass last = (PauseClass)(pauses[endKey]);
-                                    if (target.tlGroup[asset] == gIndex) {
+                                    if (target.tlGroup[asset] == gIndex || isRelative) {
                                         int startAngle, endAngle;
                                         if (isRelative) {
                                             int relIndex = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null), null, "AssetCount", new object[0], null, null, null), 1), asset));
+                                            if (target.tlGroup[relIndex] == gIndex) {
                                             startAngle = first.rAngle[relIndex];
                                             endAngle = last.rAngle[relIndex];
                                             if (endAngle - startAngle > 180) {
@@ -48,6 +49,8 @@ namespace Xprite {
                                             }
                                             target.set_Angle(relIndex, (int)Math.Round(first.get_Angle(relIndex) + (double)(endAngle - startAngle) / span * step));
                                             childRotate(current, relIndex, (double)(endAngle - startAngle) / span * step, relIndex);
+                                            }
+                                            if (target.tlGroup[asset] != gIndex) continue;
                                         }
                                         else {
                                             target.set_X(asset, first.get_X(asset) + (last.get_X(asset) - first.get_X(asset)) / span * step);
@@ -148,7 +151,7 @@ namespace Xprite {
                     target.set_xScale(asset, first.get_xScale(asset) + (last.get_xScale(asset) - first.get_xScale(asset)) * percent);
                     target.set_yScale(asset, first.get_yScale(asset) + (last.get_yScale(asset) - first.get_yScale(asset)) * percent);
                     target.set_Depth(asset, (int)Math.Round((double)(float)(first.get_Depth(asset) + (last.get_Depth(asset) - first.get_Depth(asset)) * percent)));
-                    if (targetIndex > frameA + (frameB - frameA) / 2d) {
+                    if (percent > 0.5) {
                         target.set_Right(asset, last.get_Right(asset));
                         target.set_Bottom(asset, last.get_Bottom(asset));
                     }

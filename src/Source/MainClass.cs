@@ -194,6 +194,8 @@ namespace Xprite
 			if (((PauseClass)pauses[nowFrame]).get_Depth(nowEdit) < 0) {
 				((PauseClass)pauses[nowFrame]).set_Intensity(nowEdit, 10 + ((PauseClass)pauses[nowFrame]).get_Depth(nowEdit));
 				if (((PauseClass)pauses[nowFrame]).get_Intensity(nowEdit) < 0) ((PauseClass)pauses[nowFrame]).set_Intensity(nowEdit, 0);
+			} else {
+				((PauseClass)pauses[nowFrame]).set_Intensity(nowEdit, 10);
 			}
 			blt(nowFrame);
 		}

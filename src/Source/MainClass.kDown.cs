@@ -292,11 +292,11 @@ namespace Xprite
 			
 			if ((e.KeyCode == Keys.I))
 			{
-				pauses[nowFrame] = new PauseClass(unitCount);
 				int i4 = 0;
 				do
 				{
 					if (groupSelect[i4]) {
+						((PauseClass)pauses[nowFrame])[i4] = false;
 						getLinearInterpolateFrame(nowFrame,i4);
 					}
 					i4=checked(i4+1);

@@ -275,7 +275,7 @@ namespace Xprite
                 pause.set_yScale(Index, firstPause.get_yScale(Index));
                 pause.set_Right(Index, firstPause.get_Right(Index));
                 pause.set_Bottom(Index, firstPause.get_Bottom(Index));
-                int angleDiff = checked(parentAngle - pause.get_Angle(pIndex));
+                int angleDiff = checked(pause.get_Angle(pIndex) - parentAngle);
                 double offsetX = Conversions.ToDouble(Operators.MultiplyObject(Operators.SubtractObject(this.g.get_texWidth(assetId), Operators.MultiplyObject(Operators.MultiplyObject(this.g.get_texWidth(assetId), pause.get_xScale(Index)), 0.1)), 0.5));
                 double offsetY = Conversions.ToDouble(Operators.MultiplyObject(Operators.SubtractObject(this.g.get_texHeight(assetId), Operators.MultiplyObject(Operators.MultiplyObject(this.g.get_texHeight(assetId), pause.get_yScale(Index)), 0.1)), 0.5));
                 pause.set_X(Index, ((pause.get_X(pIndex) + (Math.Cos(((angleDiff + baseAngle) * PI) / 180.0) * distance)) + (childHalf * 0.5)) + offsetX);
@@ -305,12 +305,12 @@ namespace Xprite
 
         public void getInterpolate(int Index)
         {
-            this.pauses[Index] = new PauseClass(unitCount);
             int group = 0;
             do
             {
                 if (this.groupSelect[group])
                 {
+                    ((PauseClass) this.pauses[Index])[group] = false;
                     this.getLinearInterpolateFrame(Index, group);
                 }
                 group = checked(group + 1);

@@ -144,6 +144,8 @@ namespace Xprite
             int j;
 
             System.IO.StreamReader sr = new System.IO.StreamReader(path);
+            try
+            {
 
             int formatVersion = Conversions.ToInteger(sr.ReadLine());
 
@@ -275,6 +277,11 @@ namespace Xprite
                     frameIndex = (0);
                     _ins.blt(_ins.nowFrame);
                     return true;
+            }
+            }
+            finally
+            {
+                sr.Close();
             }
         }
     }

@@ -254,7 +254,7 @@ namespace Xprite {
                     return;
             }
             bool flag = false;
-            int last = this.pauses.Count - 1;
+            int last = unitCount - 1;
             for (int i = 0; i <= last; i++) {
                 if (Operators.ConditionalCompareObjectGreaterEqual(i, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmAsset.Ins), null, "lstAsset", new object[0], null, null, null)), null, "Items", new object[0], null, null, null)), null, "Count", new object[0], null, null, null), false)) {
                     this.isHandleActivate = false;

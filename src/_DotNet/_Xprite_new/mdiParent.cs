@@ -165,6 +165,10 @@ namespace Xprite
 						num = -1;
 						break;
 					}
+					if (i == lastIndex)
+					{
+						num = -1;
+					}
 				}
 				if (num == -1)
 				{

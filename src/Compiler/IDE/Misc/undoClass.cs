@@ -129,6 +129,9 @@ namespace Xprite
                 case CMD_PASTE_KEY:
                     p.lblStatus.Text = "この操作はやり直しできません　ペースト";
                     return;
+                case CMD_CHANGE_GROUP:
+                    p.lblStatus.Text = "この操作はやり直しできません　ノードグループの変更";
+                    return;
             }
             changed = true;
             nowIndex++;
@@ -715,7 +718,7 @@ namespace Xprite
                 int groupIndex = 0;
                 do
                 {
-                    if (localpauseData.tlGroup[nodeIndex] == groupIndex)
+                    if (localpauseData.tlGroup[nodeIndex] == groupIndex && groupIndex == ((commandClass)History[nowIndex]).cmdARG_i2)
                     {
                         localpauseData[groupIndex] = true;
                         break;
