@@ -118,6 +118,63 @@ namespace Xprite.Tests
 			Assert.Equal(20.0, At(2).get_X(0), 3);
 		}
 
+		// I on a frame makes the selected lane's nodes take the interpolated pose; a node in another lane keeps its key there
+		[Fact]
+		public void InterpolateKeyKeepsOtherGroups()
+		{
+			string png = Project.Png("anim-ikey.png", 20, 20, Color.Red);
+			Fresh(png, png);
+			Select(1);
+			Ui.Run(() => ((ComboBox)((frmConsole)frmConsole.Ins).cmbGroup).SelectedIndex = 1);
+			GoTo(5);
+			Key(Keys.Shift | Keys.Right, 3);
+			Select(0);
+			GoTo(10);
+			Key(Keys.Shift | Keys.Right, 10);
+			GoTo(5);
+			var pic = (PictureBox)Ui.Field(Frames, "_picFrame");
+			Ui.Call(Frames, "picFrame_Click", pic, new MouseEventArgs(MouseButtons.Left, 1, 10, 2, 0));  // lane A only
+			Key(Keys.I);
+			var p = At(5);
+			Assert.True(p[0]);
+			Assert.Equal(50.0, p.get_X(0), 3);
+			Assert.True(p[1]);
+			Assert.Equal(1, p.tlGroup[1]);
+			Assert.Equal(30.0, p.get_X(1));
+		}
+
+		// deleting the interpolation empties the frames between keys and keeps the keys
+		[Fact]
+		public void DeleteInterpolateKeepsTheKeys()
+		{
+			Fresh(Project.Png("anim-delint.png", 20, 20, Color.Red));
+			Select(0);
+			GoTo(10);
+			Key(Keys.Shift | Keys.Right, 10);
+			Assert.Equal(50.0, At(5).get_X(0), 3);
+			Ui.Run(() => M.deleteInterpolate());
+			Assert.True(At(10)[0]);
+			Assert.Equal(100.0, At(10).get_X(0));
+			Assert.False(At(5)[0]);
+			Assert.Equal(0.0, At(5).get_X(0));
+		}
+
+		// a frame a tenth of the way from one key to the next shows the first key's picture size, not the second's
+		[Fact]
+		public void DetailInterpolateNearTheStartTakesTheStartSize()
+		{
+			Fresh(Project.Png("anim-detail.png", 20, 20, Color.Red));
+			Ui.Run(() =>
+			{
+				M.get_pauseData(0).set_Right(0, 20);
+				M.get_pauseData(10).set_Right(0, 8);
+				M.getDetailInterpolateFrame(0, 10, 0.1f);
+			});
+			Assert.Equal(20, At((int)Ui.Get(() => M.totalSec)).get_Right(0));
+			Ui.Run(() => M.getDetailInterpolateFrame(0, 10, 0.9f));
+			Assert.Equal(8, At((int)Ui.Get(() => M.totalSec)).get_Right(0));
+		}
+
 		[Fact]
 		public void InterpolatedAngleTurnsTheShortWayAcross0()
 		{
@@ -458,6 +515,34 @@ namespace Xprite.Tests
 			Assert.Equal(key.get_Y(1) - key.get_Y(0), between.get_Y(1) - between.get_Y(0), 3);
 			Assert.True(key.get_X(1) > 140);
 			Assert.Equal(20, key.get_Right(1));
+		}
+
+		// 遅延オフセット設定 with no parent above the node is refused; with one, the child turns and swings round with its parent
+		[Fact]
+		public void DeferredOffsetNeedsAParentAndTurnsWithIt()
+		{
+			string png = Project.Png("anim-defer-turn.png", 20, 20, Color.Red);
+			Fresh(png, png);
+			Select(1);
+			var refusal = AnswerMessage(DialogResult.No);
+			Click(P.遅延オフセット設定ToolStripMenuItem);
+			Assert.Equal("選択されたノードに親が設定されていません。", refusal());
+
+			Key(Keys.W);
+			Key(Keys.H);
+			Key(Keys.Shift | Keys.Right, 5);
+			Select(0);
+			GoTo(10);
+			Key(Keys.Alt | Keys.Left, 9);
+			Assert.Equal(90, At(10).get_Angle(0));
+			GoTo(0);
+			Select(1);
+			AnswerMessage(DialogResult.Yes);
+			Click(P.遅延オフセット設定ToolStripMenuItem);
+			var key = At(10);
+			Assert.Equal(90, key.get_Angle(1));
+			Assert.True(key.get_Y(1) - key.get_Y(0) > 40);  // 50 px to the right turns to 50 px below
+			Assert.True(Math.Abs(key.get_X(1) - key.get_X(0)) < 10);
 		}
 
 		// btnShowAll: every node is shown on the current frame

@@ -336,6 +336,29 @@ namespace Xprite.Tests
 			});
 		}
 
+		// a file whose node picture cannot be taken (not PNG/BMP): loading stops there instead of failing half way through the node list
+		[Fact]
+		public void OpenStopsAtANodePictureThatCannotBeAdded()
+		{
+			string red = Project.Png("pf_cant_red.png", 16, 16, Color.Red);
+			string jpg = NewFile("pf_cant.jpg");
+			File.WriteAllText(jpg, "not a picture");
+			var v97 = new List<string> { "97", "180", "120", "90", "60", "False", "False", "3" };
+			v97.Add("2");
+			WriteAsset(v97, red, "腕", 0);
+			WriteAsset(v97, jpg, "手", 1);
+			v97.Add("20");
+			WriteUserData(v97, 20);
+			v97.Add("0"); WritePose(v97, 11, 12, null); WritePose(v97, 21, 22, null);
+			string path = NewFile("pf_cant.xpr");
+			File.WriteAllLines(path, v97);
+
+			New(320, 240, 160, 120);
+			AnswerFile(path);
+			Click(P.OpenToolStripButton);
+			Assert.True(Ui.Get(() => P.Enabled));  // the window is usable again
+		}
+
 		// a node image that is gone: the program asks, opens the asset mapper, the user points the node at another file and it draws
 		[Fact]
 		public void MissingImageOpensTheAssetMapper()

@@ -348,6 +348,47 @@ namespace Xprite.Tests
 			Assert.Equal(33.0, Pose(3).get_X(0));
 		}
 
+		// a group change is undone with its keys; Redo refuses it as it cannot put the group back
+		// (the history's own Undo and Redo: the menu's console refresh after Undo records a key and ends the redo line)
+		[Fact]
+		public void UndoGroupChangeAndRedoIsRefused()
+		{
+			NewWithNode();
+			Ui.Run(() => ((ComboBox)Con.cmbGroup).SelectedIndex = 2);
+			Assert.Equal(2, Pose(0).tlGroup[0]);
+			Ui.Run(() => M.undo.Undo());
+			Assert.Equal(0, Pose(0).tlGroup[0]);
+			Assert.True(Pose(0)[0]);  // the key goes back to lane A with the node
+			Ui.Run(() => M.undo.Redo());
+			Assert.Equal("この操作はやり直しできません　ノードグループの変更", Ui.Get(() => Ui.Main.lblStatus.Text));
+			Assert.Equal(0, Pose(0).tlGroup[0]);
+		}
+
+		// undoing a deleted key of lane A gives the key back to lane A only, not to the lane of another node
+		[Fact]
+		public void UndoDeletedKeyFlagsOnlyItsGroup()
+		{
+			NewWithNode();
+			Project.AddNodes(Project.Png("timeline2.png", 20, 20, Color.Blue));
+			Ui.Run(() => ((ListBox)((frmAsset)frmAsset.Ins).lstAsset).SelectedIndex = 1);
+			Ui.Run(() => ((ComboBox)Con.cmbGroup).SelectedIndex = 1);
+			Assert.Equal(1, Pose(4).tlGroup[1]);
+			Ui.Run(() => ((ListBox)((frmAsset)frmAsset.Ins).lstAsset).SelectedIndex = 0);
+			var pic = (PictureBox)Ui.Field(Frm, "_picFrame");
+			Ui.Call(Frm, "picFrame_Click", pic, new MouseEventArgs(MouseButtons.Left, 1, 10, 2, 0));  // lane A
+			GoTo(4);
+			Type("txtX", "50");
+			Assert.True(Pose(4)[0]);
+			Assert.False(Pose(4)[1]);
+			Ui.AnswerMessage(DialogResult.Yes);
+			Ui.Click(Frm, "btnDeleteKey_Click");
+			Assert.False(Pose(4)[0]);
+			Undo();
+			Assert.True(Pose(4)[0]);
+			Assert.Equal(50.0, Pose(4).get_X(0));
+			Assert.False(Pose(4)[1]);
+		}
+
 		// ---- job 4: C/V keys and the timeline buttons give the same result ----
 
 		[Fact]
