@@ -354,14 +354,16 @@ namespace Xprite.Tests
 		public void UndoGroupChangeAndRedoIsRefused()
 		{
 			NewWithNode();
+			Ui.Run(() => ((ComboBox)Con.cmbGroup).SelectedIndex = 1);
 			Ui.Run(() => ((ComboBox)Con.cmbGroup).SelectedIndex = 2);
 			Assert.Equal(2, Pose(0).tlGroup[0]);
+			Assert.False(Pose(0)[1]);
 			Ui.Run(() => M.undo.Undo());
-			Assert.Equal(0, Pose(0).tlGroup[0]);
-			Assert.True(Pose(0)[0]);  // the key goes back to lane A with the node
+			Assert.Equal(1, Pose(0).tlGroup[0]);
+			Assert.True(Pose(0)[1]);  // the key goes back to lane B with the node
 			Ui.Run(() => M.undo.Redo());
 			Assert.Equal("この操作はやり直しできません　ノードグループの変更", Ui.Get(() => Ui.Main.lblStatus.Text));
-			Assert.Equal(0, Pose(0).tlGroup[0]);
+			Assert.Equal(1, Pose(0).tlGroup[0]);
 		}
 
 		// undoing a deleted key of lane A gives the key back to lane A only, not to the lane of another node

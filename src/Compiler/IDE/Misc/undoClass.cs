@@ -969,7 +969,7 @@ namespace Xprite
                 MainClass.PauseClass pauseData = (MainClass.PauseClass)NewLateBinding.LateGet(MainClass.Ins, null, "pauseData", new object[] { frame }, null, null, null);
                 int oldGroup = pauseData.tlGroup[((commandClass)History[nowIndex]).cmdARG_i2];
                 pauseData.tlGroup[((commandClass)History[nowIndex]).cmdARG_i2] = ((commandClass)History[nowIndex]).cmdARG_i3;
-                pauseData[((commandClass)History[nowIndex]).cmdARG_i3] = pauseData[oldGroup];
+                pauseData[((commandClass)History[nowIndex]).cmdARG_i3] = pauseData[((commandClass)History[nowIndex]).cmdARG_i3] | pauseData[oldGroup];
                 int nodeIndex = 0;
                 do
                 {
