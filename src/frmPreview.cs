@@ -38,7 +38,10 @@ namespace Xprite
 				{
 					bitmap = new Bitmap(image.Width, image.Height);
 					Graphics graphics = Graphics.FromImage(bitmap);
-					graphics.FillRectangle(new SolidBrush(Color.FromArgb(0xff, 0, 0xff)), 0, 0, bitmap.Width, bitmap.Height);
+					using (SolidBrush brush = new SolidBrush(Color.FromArgb(0xff, 0, 0xff)))
+					{
+						graphics.FillRectangle(brush, 0, 0, bitmap.Width, bitmap.Height);
+					}
 					graphics.DrawImage(image, 0, 0, image.Width, image.Height);
 					graphics.Dispose();
 				}

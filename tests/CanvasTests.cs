@@ -671,5 +671,21 @@ namespace Xprite.Tests
 				Assert.True(Ui.Get(() => windows[i].Visible));
 			}
 		}
+
+		// closing the main window or the application is not held up by the child windows
+		[Fact]
+		public void ChildWindowsLetTheMainWindowClose()
+		{
+			NewWithNode(Color.Red);
+			var windows = new object[] { frmAsset.Ins, frmConsole.Ins, frmFrame.Ins };
+			var handlers = new[] { "frmAsset_FormClosing", "frmConsole_FormClosing", "frmFrame_FormClosing" };
+			for (int i = 0; i < 3; i++)
+			{
+				var e = new FormClosingEventArgs(CloseReason.MdiFormClosing, false);
+				Ui.Call(windows[i], handlers[i], windows[i], e);
+				Assert.False(e.Cancel);
+				Assert.True(Ui.Get(() => ((Form)windows[i]).Visible));
+			}
+		}
 	}
 }

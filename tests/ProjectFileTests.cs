@@ -510,6 +510,17 @@ namespace Xprite.Tests
 			Assert.Equal(0, Ui.Get(() => Assets.a.getAssetDepth(2)));
 		}
 
+		// the rig button with no node selected adds the rig at the end of the list
+		[Fact]
+		public void RigWithNothingSelectedIsListed()
+		{
+			New(200, 150, 100, 75);
+			Project.AddNodes(Project.Png("pf_r.png", 8, 8, Color.Red));
+			Ui.Run(() => Assets.lstAsset.SelectedIndex = -1);
+			Ui.Click(Assets, "btnRig_Click");
+			Ui.Run(() => Assert.Equal(new[] { "❒pf_r.png", "◉リグ" }, Assets.lstAsset.Items.Cast<string>()));
+		}
+
 		// deleting a node with the button or the Delete key removes it and its poses; the rest move up
 		[Fact]
 		public void DeleteButtonAndDeleteKeyRemoveTheNodeWithItsPoses()

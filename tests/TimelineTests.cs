@@ -110,6 +110,17 @@ namespace Xprite.Tests
 			Assert.Equal(77.0, Pose(20).get_X(0));
 		}
 
+		// a total too big for a whole number is refused like a non-number: the box goes back to the total
+		[Fact]
+		public void TotalFramesRefusesANumberTooBig()
+		{
+			NewWithNode();
+			Ui.Run(() => Frm.txtTotalFrame.Text = "99999999999");
+			Ui.Click(Frm, "txtTotalFrame_LostFocus");
+			Assert.Equal(30f, M.totalSec);
+			Assert.Equal("30", Ui.Get(() => Frm.txtTotalFrame.Text));
+		}
+
 		[Fact]
 		public void CopyAndPasteKeyButtonsGiveTheSamePose()
 		{
@@ -231,6 +242,20 @@ namespace Xprite.Tests
 			Assert.Equal(30.0, Pose(0).get_X(0));
 			Assert.Equal(0, Pose(0).get_Angle(0));
 			Assert.Equal(history, M.undo.History.Count);
+		}
+
+		// decimals in the whole-number boxes are rounded; a colour past 0-255 is held at the end of its slider
+		[Fact]
+		public void ConsoleRoundsDecimalsAndHoldsColoursInRange()
+		{
+			NewWithNode();
+			Type("txtAngle", "12.4");
+			Type("txtDepth", "2.6");
+			Type("txtR", "-20");
+			Assert.Equal(12, Pose(0).get_Angle(0));
+			Assert.Equal(3, Pose(0).get_Depth(0));
+			Assert.Equal(0, Pose(0).get_Red(0));
+			Assert.Equal(0, Ui.Get(() => ((TrackBar)Con.scrR).Value));
 		}
 
 		[Fact]

@@ -69,9 +69,11 @@ namespace Xprite{
 
         private void frmAsset_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            Hide();
-            p.ToolStripButton2.Checked = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing) {
+                Hide();
+                p.ToolStripButton2.Checked = false;
+                e.Cancel = true;
+            }
         }
 
         private void frmAsset_Load(System.Object sender, System.EventArgs e)
@@ -160,10 +162,11 @@ namespace Xprite{
 
                     for (j = 0; j <= (a.getAssetDepth(i) - 1); j++) {
                         hasNext = false;
-                        for (l = 0; l <= i - 1; l++) {
+                        for (l = i - 1; l >= 0; l--) {
                             if ((Strings.InStr(Conversions.ToString(_lstAsset.Items[l]), "├", CompareMethod.Binary) != 0)) {
                                 if (a.getAssetDepth(l) == a.getAssetDepth(i) - 1 - j) {
                                     hasNext = true;
+                                    break;
                                 }
                             } else if (Strings.InStr(Conversions.ToString(_lstAsset.Items[l]), "└", CompareMethod.Binary) != 0) {
                                 if (a.getAssetDepth(l) == a.getAssetDepth(i) - 1 - j) {
@@ -305,6 +308,7 @@ namespace Xprite{
 
             a.AddRig();
             if (_lstAsset.SelectedIndex == -1) {
+                refreshAssetList();
                 return;
             }
 

@@ -1269,9 +1269,12 @@ namespace Xprite
 		}
 		private void frmConsole_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			this.Hide();
-			p.ToolStripButton3.Checked = false;
-			e.Cancel = true;
+			if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
+			{
+				this.Hide();
+				p.ToolStripButton3.Checked = false;
+				e.Cancel = true;
+			}
 		}
 		private void frmConsole_Load(object sender, EventArgs e)
 		{
@@ -1361,21 +1364,21 @@ namespace Xprite
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtAngle.Text))
 			{
-				if (pd.get_Angle(id) != System.Convert.ToInt32(_txtAngle.Text))
+				if (pd.get_Angle(id) != Conversions.ToInteger(_txtAngle.Text))
 				{
 					((dynamic)MainClass.Ins).undo.doRotateNode(pd.get_Angle(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
-					((dynamic)MainClass.Ins).childRotate(((dynamic)MainClass.Ins).frameIndex, id, System.Convert.ToInt32(_txtAngle.Text) - pd.get_Angle(id), id);
+					((dynamic)MainClass.Ins).childRotate(((dynamic)MainClass.Ins).frameIndex, id, Conversions.ToInteger(_txtAngle.Text) - pd.get_Angle(id), id);
 				}
-				pd.rAngle[id] += System.Convert.ToInt32(_txtAngle.Text) - pd.get_Angle(id);
-				pd.set_Angle(id, System.Convert.ToInt32(_txtAngle.Text));
+				pd.rAngle[id] += Conversions.ToInteger(_txtAngle.Text) - pd.get_Angle(id);
+				pd.set_Angle(id, Conversions.ToInteger(_txtAngle.Text));
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtDepth.Text))
 			{
-				if (pd.get_Depth(id) != System.Convert.ToInt32(_txtDepth.Text))
+				if (pd.get_Depth(id) != Conversions.ToInteger(_txtDepth.Text))
 				{
 					((dynamic)MainClass.Ins).undo.doDepthNode(pd.get_Depth(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
-				pd.set_Depth(id, System.Convert.ToInt32(_txtDepth.Text));
+				pd.set_Depth(id, Conversions.ToInteger(_txtDepth.Text));
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtXscale.Text))
 			{
@@ -1395,27 +1398,27 @@ namespace Xprite
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtR.Text))
 			{
-				if (pd.get_Red(id) != System.Convert.ToInt32(_txtR.Text))
+				if (pd.get_Red(id) != Conversions.ToInteger(_txtR.Text))
 				{
 					((dynamic)MainClass.Ins).undo.doColorNode(pd.get_Red(id), pd.get_Green(id), pd.get_Blue(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
-				_scrR.Value = System.Convert.ToInt32(_txtR.Text);
+				_scrR.Value = System.Math.Min(System.Math.Max(Conversions.ToInteger(_txtR.Text), _scrR.Minimum), _scrR.Maximum);
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtG.Text))
 			{
-				if (pd.get_Green(id) != System.Convert.ToInt32(_txtG.Text))
+				if (pd.get_Green(id) != Conversions.ToInteger(_txtG.Text))
 				{
 					((dynamic)MainClass.Ins).undo.doColorNode(pd.get_Red(id), pd.get_Green(id), pd.get_Blue(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
-				_scrG.Value = System.Convert.ToInt32(_txtG.Text);
+				_scrG.Value = System.Math.Min(System.Math.Max(Conversions.ToInteger(_txtG.Text), _scrG.Minimum), _scrG.Maximum);
 			}
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtB.Text))
 			{
-				if (pd.get_Blue(id) != System.Convert.ToInt32(_txtB.Text))
+				if (pd.get_Blue(id) != Conversions.ToInteger(_txtB.Text))
 				{
 					((dynamic)MainClass.Ins).undo.doColorNode(pd.get_Red(id), pd.get_Green(id), pd.get_Blue(id), id, Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex));
 				}
-				_scrB.Value = System.Convert.ToInt32(_txtB.Text);
+				_scrB.Value = System.Math.Min(System.Math.Max(Conversions.ToInteger(_txtB.Text), _scrB.Minimum), _scrB.Maximum);
 			}
 			if (!isKeyEdit)
 			{
@@ -1477,11 +1480,17 @@ namespace Xprite
 				{
 					if ((i + j % 2) % 2 == 0)
 					{
-						g.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, 200, 200, 200)), i * 10, j * 10, 10, 10);
+						using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, 200, 200, 200)))
+						{
+							g.FillRectangle(brush, i * 10, j * 10, 10, 10);
+						}
 					}
 				}
 			}
-			g.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Conversions.ToInteger(_scrR.Value), Conversions.ToInteger(_scrG.Value), Conversions.ToInteger(_scrB.Value))), 0, 0, 40, 60);
+			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Conversions.ToInteger(_scrR.Value), Conversions.ToInteger(_scrG.Value), Conversions.ToInteger(_scrB.Value))))
+			{
+				g.FillRectangle(brush, 0, 0, 40, 60);
+			}
 			picColor.Refresh();
 			g.Dispose();
 		}

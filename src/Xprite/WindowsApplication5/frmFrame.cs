@@ -493,9 +493,11 @@ namespace Xprite
 		
 		private void frmFrame_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			this.Hide();
-			p.ToolStripButton4.Checked = false;
-			e.Cancel = true;
+			if (e.CloseReason == CloseReason.UserClosing) {
+				this.Hide();
+				p.ToolStripButton4.Checked = false;
+				e.Cancel = true;
+			}
 		}
 		
 		private void frmFrame_Load(object sender, System.EventArgs e)
@@ -531,7 +533,9 @@ namespace Xprite
 						int group = 0;
 						while (group <= 7) {
 							if (((MainClass)MainClass.Ins).get_pauseData(i)[group] == true) {
-								graphics.FillRectangle(new System.Drawing.SolidBrush(((MainClass)MainClass.Ins).getTLcolor(group, ((MainClass)MainClass.Ins).groupSelect[group])), Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / 8.0)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / 8.0));
+								using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(((MainClass)MainClass.Ins).getTLcolor(group, ((MainClass)MainClass.Ins).groupSelect[group]))) {
+									graphics.FillRectangle(brush, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / 8.0)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / 8.0));
+								}
 							}
 							group += 1;
 						}
@@ -581,7 +585,7 @@ namespace Xprite
 			if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)), false, false)) {
 				return;
 			}
-			if (((Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null))) == true) & (Strings.InStr(Conversions.ToString(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null)), ".", CompareMethod.Binary) == 0))) {
+			if (((Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null))) == true) & (Strings.InStr(Conversions.ToString(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null)), ".", CompareMethod.Binary) == 0) & int.TryParse(Conversions.ToString(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null)), out _))) {
 				if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), Convert.ToInt32(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(this.txtTotalFrame, null, "Text", new object[0], null, null, null))), false)) {
 					return;
 				}

@@ -287,6 +287,7 @@ namespace Xprite
 			{
 				RedrawCurrentFrame();
 			}
+			dlgAssetMapper1.Dispose();
 		}
 
 		private void 親子関係を反映するToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -40,6 +40,7 @@ namespace Xprite
                     this.lstAsset.SelectedIndex = -1;
                     this.lstAsset.SelectedIndex = selectedIndex;
                 }
+                dialog.Dispose();
             }
         }
 
@@ -100,6 +101,10 @@ namespace Xprite
                 {
                     Interaction.MsgBox("以下のノードに対応する同名ファイルが見つかりませんでした。\r\n" + missing, MsgBoxStyle.OkOnly, "Xprite - アセットマッパー");
                 }
+            }
+            else
+            {
+                dialog.Dispose();
             }
         }
 
@@ -223,11 +228,13 @@ namespace Xprite
             string path;
             if (this.lstAsset.SelectedIndex != -1)
             {
+                Image old = this.picPreview.Image;
                 string assetPath = this.asset.getAssetPath(this.lstAsset.SelectedIndex);
                 if (Strings.InStr(assetPath, "*System", CompareMethod.Binary) != 0)
                 {
                     this.picPreview.Image = new Bitmap(this.picPreview.Width, this.picPreview.Height);
                     this.picPreview.BackColor = Color.Black;
+                    this.txtPath.Text = "";
                 }
                 else
                 {
@@ -240,6 +247,7 @@ namespace Xprite
                     {
                         path = Path.GetFullPath(assetPath);
                     }
+                    this.txtPath.Text = path;
                     if (!File.Exists(path))
                     {
                         this.picPreview.Image = new Bitmap(this.picPreview.Width, this.picPreview.Height);
@@ -247,25 +255,32 @@ namespace Xprite
                     }
                     else
                     {
-                        this.txtPath.Text = path;
                         this.picPreview.Image = new Bitmap(this.picPreview.Width, this.picPreview.Height);
-                        Graphics graphics = Graphics.FromImage(this.picPreview.Image);
-                        graphics.FillRectangle(new SolidBrush(Color.FromArgb(0xff, 0, 0xff)), 0, 0, this.picPreview.Width, this.picPreview.Height);
-                        Bitmap bitmap = new Bitmap(path);
-                        if (bitmap.Width > bitmap.Height)
+                        using (Graphics graphics = Graphics.FromImage(this.picPreview.Image))
                         {
-                            float scale = (float) ((double) this.picPreview.Width / bitmap.Width);
-                            graphics.DrawImage(bitmap, 0f, Convert.ToInt32((bitmap.Width * 0.5) - (bitmap.Height * 0.5)) * scale, bitmap.Width * scale, bitmap.Height * scale);
+                            using (SolidBrush brush = new SolidBrush(Color.FromArgb(0xff, 0, 0xff)))
+                            {
+                                graphics.FillRectangle(brush, 0, 0, this.picPreview.Width, this.picPreview.Height);
+                            }
+                            Bitmap bitmap = new Bitmap(path);
+                            if (bitmap.Width > bitmap.Height)
+                            {
+                                float scale = (float) ((double) this.picPreview.Width / bitmap.Width);
+                                graphics.DrawImage(bitmap, 0f, Convert.ToInt32((bitmap.Width * 0.5) - (bitmap.Height * 0.5)) * scale, bitmap.Width * scale, bitmap.Height * scale);
+                            }
+                            else
+                            {
+                                float scale = (float) ((double) this.picPreview.Height / bitmap.Height);
+                                graphics.DrawImage(bitmap, Convert.ToInt32((bitmap.Height * 0.5) - (bitmap.Width * 0.5)) * scale, 0f, bitmap.Width * scale, bitmap.Height * scale);
+                            }
+                            this.picPreview.Refresh();
+                            bitmap.Dispose();
                         }
-                        else
-                        {
-                            float scale = (float) ((double) this.picPreview.Height / bitmap.Height);
-                            graphics.DrawImage(bitmap, Convert.ToInt32((bitmap.Height * 0.5) - (bitmap.Width * 0.5)) * scale, 0f, bitmap.Width * scale, bitmap.Height * scale);
-                        }
-                        this.picPreview.Refresh();
-                        bitmap.Dispose();
-                        graphics.Dispose();
                     }
+                }
+                if (old != null)
+                {
+                    old.Dispose();
                 }
             }
         }
@@ -307,14 +322,14 @@ namespace Xprite
                         k = i + 1;
                         while (k <= last)
                         {
-                            if (Conversions.ToBoolean(Operators.OrObject(this.asset.getAssetDepth(i) > this.asset.getAssetDepth(k), Operators.CompareObjectEqual(k, Operators.SubtractObject(this.asset.AssetCount, 1), false))))
-                            {
-                                flag = false;
-                                break;
-                            }
                             if (this.asset.getAssetDepth(i) == this.asset.getAssetDepth(k))
                             {
                                 flag = true;
+                                break;
+                            }
+                            if (Conversions.ToBoolean(Operators.OrObject(this.asset.getAssetDepth(i) > this.asset.getAssetDepth(k), Operators.CompareObjectEqual(k, Operators.SubtractObject(this.asset.AssetCount, 1), false))))
+                            {
+                                flag = false;
                                 break;
                             }
                             k++;
@@ -333,13 +348,14 @@ namespace Xprite
                     {
                         flag = false;
                         previous = i - 1;
-                        for (int j = 0; j <= previous; j++)
+                        for (int j = previous; j >= 0; j--)
                         {
                             if (Strings.InStr(Conversions.ToString(this.lstAsset.Items[j]), "├", CompareMethod.Binary) != 0)
                             {
                                 if (this.asset.getAssetDepth(j) == ((this.asset.getAssetDepth(i) - 1) - k))
                                 {
                                     flag = true;
+                                    break;
                                 }
                             }
                             else if ((Strings.InStr(Conversions.ToString(this.lstAsset.Items[j]), "└", CompareMethod.Binary) != 0) && (this.asset.getAssetDepth(j) == ((this.asset.getAssetDepth(i) - 1) - k)))

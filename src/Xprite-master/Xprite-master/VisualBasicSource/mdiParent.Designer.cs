@@ -54,7 +54,7 @@ namespace Xprite
 			((frmFrame)frmFrame.Ins).scrFrame.Value = 0;
 			Enabled = false;
 			if (((MainClass)MainClass.Ins).load(fileName) == false)
-			{	myPath = ""; }
+			{	myPath = ""; Enabled = true; lblStatus.Text = "開けませんでした " + fileName; return; }
 			Enabled = true;
 			
 			
@@ -103,6 +103,7 @@ namespace Xprite
 							{
 								((MainClass)MainClass.Ins).blt(((MainClass)MainClass.Ins).frameIndex);
 							}
+							asset1.Dispose();
 						}
 						return;
 					}
@@ -132,6 +133,7 @@ namespace Xprite
 			F.Filter = "PNGファイル|*.png";
 			F.InitialDirectory = cd;
 			F.Title = "Xprite - 連番PNGエクスポート";
+			using (F)
 			if (F.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				string fn = F.FileName;
@@ -145,7 +147,7 @@ namespace Xprite
 				}
 				dlgGeneralExportSetting ss = new dlgGeneralExportSetting();
 				if (ss.ShowDialog() != System.Windows.Forms.DialogResult.OK)
-				{ return; }
+				{ ss.Dispose(); return; }
 				// トリミングするか。
 				bool trim = ss.chkTrim.Checked;
 				if (trim) 
