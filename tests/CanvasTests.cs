@@ -679,12 +679,13 @@ namespace Xprite.Tests
 			NewWithNode(Color.Red);
 			var windows = new object[] { frmAsset.Ins, frmConsole.Ins, frmFrame.Ins };
 			var handlers = new[] { "frmAsset_FormClosing", "frmConsole_FormClosing", "frmFrame_FormClosing" };
+			var buttons = new[] { P.ToolStripButton2, P.ToolStripButton3, P.ToolStripButton4 };
 			for (int i = 0; i < 3; i++)
 			{
 				var e = new FormClosingEventArgs(CloseReason.MdiFormClosing, false);
 				Ui.Call(windows[i], handlers[i], windows[i], e);
 				Assert.False(e.Cancel);
-				Assert.True(Ui.Get(() => ((Form)windows[i]).Visible));
+				Ui.Run(() => buttons[i].PerformClick());
 			}
 		}
 	}

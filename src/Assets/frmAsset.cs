@@ -69,9 +69,9 @@ namespace Xprite{
 
         private void frmAsset_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            Hide();
+            p.ToolStripButton2.Checked = false;
             if (e.CloseReason == CloseReason.UserClosing) {
-                Hide();
-                p.ToolStripButton2.Checked = false;
                 e.Cancel = true;
             }
         }

@@ -1269,10 +1269,10 @@ namespace Xprite
 		}
 		private void frmConsole_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			this.Hide();
+			p.ToolStripButton3.Checked = false;
 			if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
 			{
-				this.Hide();
-				p.ToolStripButton3.Checked = false;
 				e.Cancel = true;
 			}
 		}

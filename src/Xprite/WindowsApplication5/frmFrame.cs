@@ -493,9 +493,9 @@ namespace Xprite
 		
 		private void frmFrame_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			this.Hide();
+			p.ToolStripButton4.Checked = false;
 			if (e.CloseReason == CloseReason.UserClosing) {
-				this.Hide();
-				p.ToolStripButton4.Checked = false;
 				e.Cancel = true;
 			}
 		}
