@@ -357,6 +357,8 @@ namespace Xprite.Tests
 			AnswerFile(path);
 			Click(P.OpenToolStripButton);
 			Assert.True(Ui.Get(() => P.Enabled));  // the window is usable again
+			Assert.Equal("", Ui.Field(P, "myPath"));  // a later save does not write over the file that failed
+			Assert.StartsWith("開けませんでした", Ui.Get(() => P.lblStatus.Text));
 		}
 
 		// a node image that is gone: the program asks, opens the asset mapper, the user points the node at another file and it draws
@@ -443,6 +445,35 @@ namespace Xprite.Tests
 			Assert.Contains(texts, t => t.Contains("全ノードのマッピングが完了しました"));
 			Assert.Equal(Relative(Path.Combine(folder, "pf_folder.png")), Ui.Get(() => Assets.a.getAssetPath(0)));
 			Assert.Equal(Color.Yellow.ToArgb(), Ui.Get(() => Texture(0).GetPixel(8, 8).ToArgb()));
+		}
+
+		// a rig has no picture: 参照 on it in the asset mapper changes nothing and does not fail
+		[Fact]
+		public void AssetMapperBrowseLeavesARigAlone()
+		{
+			New(200, 150, 100, 75);
+			Project.AddNodes(Project.Png("pf_mrig.png", 8, 8, Color.Red));
+			Ui.Run(() => Assets.lstAsset.SelectedIndex = -1);
+			Ui.Click(Assets, "btnRig_Click");
+			string rig = Ui.Get(() => Assets.a.getAssetPath(1));
+			Exception error = null;
+			Ui.Answer(f =>
+			{
+				var d = f as dlgAssetMapper;
+				if (d == null) return false;
+				AnswerFile(Project.Png("pf_mrig2.png", 8, 8, Color.Lime));
+				d.BeginInvoke((MethodInvoker)delegate
+				{
+					d.lstAsset.SelectedIndex = 1;
+					try { d.btnBrowse.PerformClick(); } catch (Exception e) { error = e; }
+					d.OK_Button.PerformClick();
+				});
+				return true;
+			});
+			Click(P.アセットマッパーToolStripMenuItem);
+			Ui.ClearAnswers();
+			Assert.Null(error);
+			Assert.Equal(rig, Ui.Get(() => Assets.a.getAssetPath(1)));
 		}
 
 		// Xprite.exe path: a path that does not exist says File Not Found and opens nothing

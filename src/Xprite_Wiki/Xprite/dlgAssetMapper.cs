@@ -24,7 +24,7 @@ namespace Xprite
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            if (this.lstAsset.SelectedIndex != -1)
+            if (this.lstAsset.SelectedIndex != -1 && Strings.InStr(this.asset.getAssetPath(this.lstAsset.SelectedIndex), "*System", CompareMethod.Binary) == 0)
             {
                 OpenFileDialog dialog = new OpenFileDialog
                 {
