@@ -359,6 +359,12 @@ namespace Xprite.Tests
 			Assert.True(Ui.Get(() => P.Enabled));  // the window is usable again
 			Assert.Equal("", Ui.Field(P, "myPath"));  // a later save does not write over the file that failed
 			Assert.StartsWith("開けませんでした", Ui.Get(() => P.lblStatus.Text));
+
+			// a file that breaks off where a number should be: the load fails, and the window is usable again
+			File.WriteAllLines(path, new[] { "97", "180", "abc" });
+			AnswerFile(path);
+			Assert.ThrowsAny<Exception>(() => Click(P.OpenToolStripButton));
+			Assert.True(Ui.Get(() => P.Enabled));
 		}
 
 		// a node image that is gone: the program asks, opens the asset mapper, the user points the node at another file and it draws

@@ -53,8 +53,15 @@ namespace Xprite
 			
 			((frmFrame)frmFrame.Ins).scrFrame.Value = 0;
 			Enabled = false;
+			try
+			{
 			if (((MainClass)MainClass.Ins).load(fileName) == false)
 			{	myPath = ""; Enabled = true; lblStatus.Text = "開けませんでした " + fileName; return; }
+			}
+			finally
+			{
+				Enabled = true;
+			}
 			Enabled = true;
 			
 			
