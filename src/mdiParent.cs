@@ -47,6 +47,8 @@ public partial class mdiParent : Form
 		SaveFileDialog saveFileDialog;
 		Bitmap image;
 		string text;
+		try
+		{
 		checked
 		{
 			saveFileDialog = new SaveFileDialog();
@@ -224,7 +226,11 @@ public partial class mdiParent : Form
 		{
 			((MainClass)MainClass.Ins).undo.Undo();
 		}
-		Enabled = true;
+		}
+		finally
+		{
+			Enabled = true;
+		}
 		lblStatus.Text = "エクスポートしました";
 	}
 
@@ -478,6 +484,8 @@ public partial class mdiParent : Form
 		dlgGeneralExportSetting.Dispose();
 		NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
 		Enabled = false;
+		try
+		{
 		object bgColor = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(MainClass.Ins, null, "bgColor", new object[0], null, null, null));
 		int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
 		Bitmap[] frames = new Bitmap[checked(lastFrame + 1)];
@@ -498,7 +506,11 @@ public partial class mdiParent : Form
 		{
 			frames[frame].Dispose();
 		}
-		Enabled = true;
+		}
+		finally
+		{
+			Enabled = true;
+		}
 		if (isChecked)
 		{
 			((MainClass)MainClass.Ins).undo.Undo();
