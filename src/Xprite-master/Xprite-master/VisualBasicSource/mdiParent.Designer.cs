@@ -56,7 +56,7 @@ namespace Xprite
 			try
 			{
 			if (((MainClass)MainClass.Ins).load(fileName) == false)
-			{	myPath = ""; Enabled = true; lblStatus.Text = "開けませんでした " + fileName; return; }
+			{	myPath = ""; lblStatus.Text = "開けませんでした " + fileName; return; }
 			}
 			finally
 			{
