@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Xprite.Tests
 {
-	// issue 6: interpolation, playback, rendering, whole-animation operations, image-sequence import
+	// interpolation, playback, rendering, whole-animation operations, image-sequence import
 	public class AnimationTests
 	{
 		private static MainClass M { get { return Project.Main; } }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Xprite.Tests
 {
-	// issue 4: new, open, save, save as, the node list and the preview
+	// new, open, save, save as, the node list and the preview
 	public class ProjectFileTests
 	{
 		private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Xprite.Tests
 {
-	// issue 5: timeline (frmFrame), console (frmConsole), undo/redo, key copy/paste
+	// timeline (frmFrame), console (frmConsole), undo/redo, key copy/paste
 	public class TimelineTests
 	{
 		static frmConsole Con { get { return (frmConsole)frmConsole.Ins; } }
