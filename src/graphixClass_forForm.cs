@@ -719,13 +719,13 @@ namespace Xprite {
             }
             else if (texIndex == -1)
             {
-                return System.Convert.ToDouble(rigR);
+                return rigR;
             }
             else
             {
                 //if bitmap haven't screate yet, width = 0
                 Bitmap _tmp;
-                _tmp = this._tex[texIndex] as Bitmap;
+                _tmp = this._tex[texIndex];
                 if (_tmp == null) { return 0; } else { return System.Convert.ToDouble(_tmp.Width); }
             }
         }
@@ -737,7 +737,7 @@ namespace Xprite {
             }
             else if (texIndex == -1)
             {
-                return System.Convert.ToDouble(rigR);
+                return rigR;
             }
             else
             {
