@@ -137,8 +137,8 @@ namespace Xprite {
             {
                 this._g[ctrlIndex].Transform = new System.Drawing.Drawing2D.Matrix(a, c, b, d, x1, y1);
                 resetAlpha();
-                setAlpha((float)cA / 255);
-                setColor((float)cR / 255.0f, (float)cG / 255.0f, (float)cB / 255.0f);
+                setAlpha(cA / 255);
+                setColor(cR / 255.0f, cG / 255.0f, cB / 255.0f);
 
                 //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
                 this._g[ctrlIndex].DrawImage(this._fxTex[index], fixedRect, fixedRect.X, fixedRect.Y, fixedRect.Width, fixedRect.Height, GraphicsUnit.Pixel, this._iAttr);
@@ -180,8 +180,8 @@ namespace Xprite {
             {
                 this._trans[toIndex].Transform = new System.Drawing.Drawing2D.Matrix(a, c, b, d, x1, y1);
                 resetAlpha();
-                setAlpha((float)cA / 255);
-                setColor((float)cR / 255.0f, (float)cG / 255.0f, (float)cB / 255.0f);
+                setAlpha(cA / 255);
+                setColor(cR / 255.0f, cG / 255.0f, cB / 255.0f);
 
                 //libgdiplus ignores the world transform when drawing onto points: draw onto the same rectangle
                 this._trans[toIndex].DrawImage(this._fxTex[index], fixedRect, fixedRect.X, fixedRect.Y, fixedRect.Width, fixedRect.Height, GraphicsUnit.Pixel, this._iAttr);
