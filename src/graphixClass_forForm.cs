@@ -292,7 +292,7 @@ namespace Xprite {
                         _trans[Index] = null;
                     }
 
-                    this._tex[Index].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
+                    this._tex[Index].MakeTransparent(this._key);
                     this._trans[Index] = Graphics.FromImage(this._tex[Index]);
                     this._texName[Index] = path;
                     this._texEnable[Index] = true;
@@ -326,7 +326,7 @@ namespace Xprite {
 
                 this._trans[_outIndex].FillRectangle(System.Drawing.Brushes.Black, 0, 0, 64, 64);
                 this._trans[_outIndex].DrawString("NOT FOUND", this._fnt, System.Drawing.Brushes.White, 4, 4);
-                this._tex[_outIndex].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
+                this._tex[_outIndex].MakeTransparent(this._key);
                 this._texName[_outIndex] = path;
                 this._texEnable[_outIndex] = true;
                 makeShadowImg(_outIndex);
@@ -367,7 +367,7 @@ namespace Xprite {
                         this._trans[_outIndex].DrawImage(_tmpTex, System.Convert.ToInt32(_tmpTex.Height * 0.5 - _tmpTex.Width * 0.5), 0, _tmpTex.Width, _tmpTex.Height);
                     }
                     _tmpTex.Dispose();
-                    this._tex[_outIndex].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
+                    this._tex[_outIndex].MakeTransparent(this._key);
                     this._texName[_outIndex] = path;
                     this._texEnable[_outIndex] = true;
                     makeShadowImg(_outIndex);
@@ -406,7 +406,7 @@ namespace Xprite {
 			this._trans[index].DrawImage(_tmpTex, System.Convert.ToInt32(_tmpTex.Height * 0.5 - _tmpTex.Width * 0.5), 0, _tmpTex.Width, _tmpTex.Height);
 		}
 		_tmpTex.Dispose();
-		this._tex[index].MakeTransparent(Color.FromArgb(255, 255, 0, 255));
+		this._tex[index].MakeTransparent(this._key);
 		this._texName[index] = path;
 		this._texEnable[index] = true;
 		makeShadowImg(index);
