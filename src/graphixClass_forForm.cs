@@ -570,7 +570,7 @@ namespace Xprite {
             return arrF;
         }
 
-        public Point AffineCeonv(float X, float Y, int offX, int offY, float tX, float tY, float scaleX, float scaleY, int angle) {
+        public Point AffineConv(float X, float Y, int offX, int offY, float tX, float tY, float scaleX, float scaleY, int angle) {
             double[] Vector = new double[3];
             double[,] newMat = new double[3, 3],
                 ZMat = new double[3, 3],
