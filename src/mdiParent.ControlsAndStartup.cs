@@ -573,24 +573,24 @@ namespace Xprite
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _やり直すToolStripMenuItem1;
-        internal virtual System.Windows.Forms.ToolStripMenuItem やり直すToolStripMenuItem1
+        private System.Windows.Forms.ToolStripMenuItem _やり直すToolStripMenuItem;
+        internal virtual System.Windows.Forms.ToolStripMenuItem やり直すToolStripMenuItem
         {
-            get { return _やり直すToolStripMenuItem1; }
+            get { return _やり直すToolStripMenuItem; }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler obj = new System.EventHandler(this.やり直すToolStripMenuItem1_Click);
-                if (this._やり直すToolStripMenuItem1 != null)
+                System.EventHandler obj = new System.EventHandler(this.やり直すToolStripMenuItem_Click);
+                if (this._やり直すToolStripMenuItem != null)
                 {
-                    this._やり直すToolStripMenuItem1.Click -= obj;
+                    this._やり直すToolStripMenuItem.Click -= obj;
                 }
 
-                this._やり直すToolStripMenuItem1 = value;
-                if (this._やり直すToolStripMenuItem1 != null)
+                this._やり直すToolStripMenuItem = value;
+                if (this._やり直すToolStripMenuItem != null)
                 {
-                    this._やり直すToolStripMenuItem1.Click += obj;
+                    this._やり直すToolStripMenuItem.Click += obj;
                 }
             }
         }

@@ -36,8 +36,8 @@ namespace Xprite
 			this.吉里吉里KAG向けプラグインを入手無料ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.MenuExit = new System.Windows.Forms.ToolStripMenuItem();
 			this.EditMenu = new System.Windows.Forms.ToolStripMenuItem();
+			this.元に戻すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.やり直すToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.やり直すToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.CopyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.PasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolsMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -235,22 +235,22 @@ namespace Xprite
 			//
 			//EditMenu
 			//
-			this.EditMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.やり直すToolStripMenuItem, this.やり直すToolStripMenuItem1, this.CopyToolStripMenuItem, this.PasteToolStripMenuItem});
+			this.EditMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.元に戻すToolStripMenuItem, this.やり直すToolStripMenuItem, this.CopyToolStripMenuItem, this.PasteToolStripMenuItem});
 			this.EditMenu.Enabled = false;
 			this.EditMenu.Name = "EditMenu";
 			this.EditMenu.Text = "編集(&E)";
 			//
+			//元に戻すToolStripMenuItem
+			//
+			this.元に戻すToolStripMenuItem.Name = "元に戻すToolStripMenuItem";
+			this.元に戻すToolStripMenuItem.ShortcutKeys = (System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z);
+			this.元に戻すToolStripMenuItem.Text = "元に戻す(&U)";
+			//
 			//やり直すToolStripMenuItem
 			//
 			this.やり直すToolStripMenuItem.Name = "やり直すToolStripMenuItem";
-			this.やり直すToolStripMenuItem.ShortcutKeys = (System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z);
-			this.やり直すToolStripMenuItem.Text = "元に戻す(&U)";
-			//
-			//やり直すToolStripMenuItem1
-			//
-			this.やり直すToolStripMenuItem1.Name = "やり直すToolStripMenuItem1";
-			this.やり直すToolStripMenuItem1.ShortcutKeys = (System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y);
-			this.やり直すToolStripMenuItem1.Text = "やり直す(&R)";
+			this.やり直すToolStripMenuItem.ShortcutKeys = (System.Windows.Forms.Keys)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y);
+			this.やり直すToolStripMenuItem.Text = "やり直す(&R)";
 			//
 			//CopyToolStripMenuItem
 			//
@@ -1295,19 +1295,19 @@ namespace Xprite
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _やり直すToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem やり直すToolStripMenuItem
+		private System.Windows.Forms.ToolStripMenuItem _元に戻すToolStripMenuItem;
+		internal virtual System.Windows.Forms.ToolStripMenuItem 元に戻すToolStripMenuItem
 		{
-			get { return _やり直すToolStripMenuItem; }
+			get { return _元に戻すToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				if (_やり直すToolStripMenuItem != null) {
-					_やり直すToolStripMenuItem.Click -= やり直すToolStripMenuItem_Click;
+				if (_元に戻すToolStripMenuItem != null) {
+					_元に戻すToolStripMenuItem.Click -= 元に戻すToolStripMenuItem_Click;
 				}
-				_やり直すToolStripMenuItem = value;
-				if (_やり直すToolStripMenuItem != null) {
-					_やり直すToolStripMenuItem.Click += やり直すToolStripMenuItem_Click;
+				_元に戻すToolStripMenuItem = value;
+				if (_元に戻すToolStripMenuItem != null) {
+					_元に戻すToolStripMenuItem.Click += 元に戻すToolStripMenuItem_Click;
 				}
 			}
 		}

@@ -234,7 +234,7 @@ public partial class mdiParent : Form
 		lblStatus.Text = "エクスポートしました";
 	}
 
-	private void やり直すToolStripMenuItem1_Click(object sender, EventArgs e)
+	private void やり直すToolStripMenuItem_Click(object sender, EventArgs e)
 	{
 		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
 		{
@@ -415,7 +415,7 @@ public partial class mdiParent : Form
 	{
 	}
 
-	private void やり直すToolStripMenuItem_Click(object sender, EventArgs e)
+	private void 元に戻すToolStripMenuItem_Click(object sender, EventArgs e)
 	{
 		if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInit", new object[0], null, null, null)))
 		{

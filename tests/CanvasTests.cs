@@ -208,7 +208,7 @@ namespace Xprite.Tests
 			Assert.Equal(120.0, Pose(1).get_X(0));
 			Assert.Equal(60.0, Pose(1).get_Y(0));
 			Assert.True(Pose(1)[0]);                             // release keys the frame
-			Ui.Click(P, "やり直すToolStripMenuItem_Click");       // 元に戻す takes the step back
+			Ui.Click(P, "元に戻すToolStripMenuItem_Click");       // 元に戻す takes the step back
 			Assert.Equal(100.0, Pose(1).get_X(0));
 
 			Drag(128, 58, 108, 78);                              // the ring 20 px from the centre turns it

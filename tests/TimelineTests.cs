@@ -42,8 +42,8 @@ namespace Xprite.Tests
 			Ui.Call(M, "kDown", Ui.Main.txtFocusArea, new KeyEventArgs(keys));
 		}
 
-		static void Undo() { Ui.Click(Ui.Main, "やり直すToolStripMenuItem_Click"); }
-		static void Redo() { Ui.Click(Ui.Main, "やり直すToolStripMenuItem1_Click"); }
+		static void Undo() { Ui.Click(Ui.Main, "元に戻すToolStripMenuItem_Click"); }
+		static void Redo() { Ui.Click(Ui.Main, "やり直すToolStripMenuItem_Click"); }
 
 		static void SetTotal(int total)
 		{
