@@ -25,14 +25,14 @@ namespace Xprite
             int pass;
             int life;
             int[] rank;
-            string ghostFolder;
+            string assetName;
 
             {
                 var withBlock = new dlgWOLFsetting();
                 if (withBlock.ShowDialog() == DialogResult.OK)
                 {
                     string nextMotionName = withBlock.txtNext.Text;
-                    ghostFolder = withBlock.txtAsset.Text;
+                    assetName = withBlock.txtAsset.Text;
                     string motionName = withBlock.txtMotion.Text;
                     bool isOpenFolder = withBlock.chkOpen.Checked;
                     gridFlg = withBlock.chkGrid.Checked;
@@ -58,7 +58,7 @@ namespace Xprite
                     MainClass.PauseClass pauseClass;
 
                     // モーションファイル名が重複する場合は確認
-                    if (System.IO.File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv") == true)
+                    if (System.IO.File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv") == true)
                     {
                         if (Interaction.MsgBox("モーション名 " + motionName + " はすでに存在します。上書きしますか？", MsgBoxStyle.YesNo, "Xprite - WOLF RPGエディター向けエクスポート") != MsgBoxResult.Yes)
                         {
@@ -178,7 +178,7 @@ namespace Xprite
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
                             assetPath = Conversions.ToString(objectValue4);
-                            assetPath = @"/Xprite/" + ghostFolder + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
+                            assetPath = @"/Xprite/" + assetName + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
                             s = s + assetPath + "\r\n";
                             string text = s;
                             object value = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[] { }, null, null, null);
@@ -227,7 +227,7 @@ namespace Xprite
                             int loop14 = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(objectValue6, null, "LifeTime", new object[] { }, null, null, null), 1));
                             for (k = loop13; k <= loop14; k++)
                             {
-                                s = s + @"/Xprite/" + ghostFolder + "/asset/reserved_ghost.png" + "\r\n";
+                                s = s + @"/Xprite/" + assetName + "/asset/reserved_ghost.png" + "\r\n";
                                 s = s + Conversions.ToString(checked(tail + serial)) + "\r\n";
                                 serial = checked(serial + 1);
                             }
@@ -265,7 +265,7 @@ namespace Xprite
                                     idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                                 }
                                 assetPath = Conversions.ToString(objectValue8);
-                                assetPath = @"/Xprite/" + ghostFolder + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
+                                assetPath = @"/Xprite/" + assetName + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
                                 s = s + assetPath + "\r\n";
                                 s = s + Conversions.ToString(checked(tail + ghostCount + serial)) + "\r\n";
                                 serial = checked(serial + 1);
@@ -274,8 +274,8 @@ namespace Xprite
                     }
 
                     // テキスト化します
-                    Directory.CreateDirectory(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset");
-                    StreamWriter sw = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\asset.csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
+                    Directory.CreateDirectory(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset");
+                    StreamWriter sw = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\asset.csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
                     sw.Write(s);
                     sw.Close();
 
@@ -330,11 +330,11 @@ namespace Xprite
                             }
                             assetPath = Conversions.ToString(objectValue11);
                             assetPath = Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
-                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath))
+                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath))
                             {
-                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath);
+                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath);
                             }
-                            tmpBMP.Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath).Replace('\\', Path.DirectorySeparatorChar));
+                            tmpBMP.Save((Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
 
@@ -369,14 +369,14 @@ namespace Xprite
                             args[1] = Color.White;
                             NewLateBinding.LateCall(objectValue15, null, name10, args, null, null, null, true);
 
-                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png"))
+                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png"))
                             {
-                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png");
+                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png");
                             }
                             ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[]
                             {
                                 Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1)
-                            }, null, null, null)).Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
+                            }, null, null, null)).Save((Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
                             break;
                         }
                     }
@@ -743,7 +743,7 @@ namespace Xprite
                         {
                             if (Operators.CompareString(nextMotionName, "", false) != 0)
                             {
-                                s = s + "next,/Xprite/" + ghostFolder + "/" + nextMotionName + ".csv";
+                                s = s + "next,/Xprite/" + assetName + "/" + nextMotionName + ".csv";
                             } else
                             {
                                 string text = s;
@@ -795,11 +795,11 @@ namespace Xprite
                     }
 
                     // 末尾
-                    if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv"))
+                    if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv"))
                     {
-                        File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv");
+                        File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv");
                     }
-                    StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
+                    StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
                     sw2.Write(s);
                     sw2.Close();
                     }
@@ -808,7 +808,7 @@ namespace Xprite
                         // フォームを閉じて処理終了
                         Enabled = true;
                     }
-                    lblStatus.Text = "エクスポートしました " + ghostFolder + "/" + motionName + ".csv";
+                    lblStatus.Text = "エクスポートしました " + assetName + "/" + motionName + ".csv";
 
                     // エクスプローラー起動
                     if (isOpenFolder)
