@@ -86,9 +86,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -107,9 +107,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -136,9 +136,9 @@ namespace Xprite
                             string name = "getAssetID";
                             object[] args = new object[] { idx };
                             object[] argsOut = args;
-                            bool[] callType = new bool[] { true };
-                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                            if (callType[0])
+                            bool[] copyBack = new bool[] { true };
+                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -159,9 +159,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -171,9 +171,9 @@ namespace Xprite
                             string name2 = "getAssetPath";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object objectValue4 = NewLateBinding.LateGet(objectValue3, null, name2, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object objectValue4 = NewLateBinding.LateGet(objectValue3, null, name2, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -185,9 +185,9 @@ namespace Xprite
                             string name3 = "getAssetID";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object value2 = NewLateBinding.LateGet(value, null, name3, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object value2 = NewLateBinding.LateGet(value, null, name3, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -205,9 +205,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -218,9 +218,9 @@ namespace Xprite
                             string name4 = "Ghost";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object objectValue6 = NewLateBinding.LateGet(objectValue5, null, name4, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object objectValue6 = NewLateBinding.LateGet(objectValue5, null, name4, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -246,9 +246,9 @@ namespace Xprite
                             string name = "getAssetID";
                             object[] args = new object[] { idx };
                             object[] argsOut = args;
-                            bool[] callType = new bool[] { true };
-                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                            if (callType[0])
+                            bool[] copyBack = new bool[] { true };
+                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -258,9 +258,9 @@ namespace Xprite
                                 string name5 = "getAssetPath";
                                 args = new object[] { idx };
                                 argsOut = args;
-                                callType = new bool[] { true };
-                                object objectValue8 = NewLateBinding.LateGet(objectValue7, null, name5, args, null, null, callType);
-                                if (callType[0])
+                                copyBack = new bool[] { true };
+                                object objectValue8 = NewLateBinding.LateGet(objectValue7, null, name5, args, null, null, copyBack);
+                                if (copyBack[0])
                                 {
                                     idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                                 }
@@ -288,9 +288,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -307,9 +307,9 @@ namespace Xprite
                                     }, null, null, null))
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[] { true };
-                            object objectValue9 = NewLateBinding.LateGet(objectValue3, null, name2, args2, null, null, callType2);
-                            if (callType2[0])
+                            bool[] copyBack2 = new bool[] { true };
+                            object objectValue9 = NewLateBinding.LateGet(objectValue3, null, name2, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[] { }, null, null, null), null, "getAssetID", new object[]
                                 {
@@ -322,9 +322,9 @@ namespace Xprite
                             string name6 = "getAssetPath";
                             args2 = new object[] { idx };
                             argsOut2 = args2;
-                            callType2 = new bool[] { true };
-                            object objectValue11 = NewLateBinding.LateGet(objectValue10, null, name6, args2, null, null, callType2);
-                            if (callType2[0])
+                            copyBack2 = new bool[] { true };
+                            object objectValue11 = NewLateBinding.LateGet(objectValue10, null, name6, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                             }
@@ -347,9 +347,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -405,9 +405,9 @@ namespace Xprite
                         string pauseName = "pauseData";
                         object[] pauseArgs = new object[] { frame };
                         object[] pauseArgsOut = pauseArgs;
-                        bool[] pauseCallType = new bool[] { true };
-                        object pauseValue = NewLateBinding.LateGet(pauseTarget, null, pauseName, pauseArgs, null, null, pauseCallType);
-                        if (pauseCallType[0])
+                        bool[] pauseCopyBack = new bool[] { true };
+                        object pauseValue = NewLateBinding.LateGet(pauseTarget, null, pauseName, pauseArgs, null, null, pauseCopyBack);
+                        if (pauseCopyBack[0])
                         {
                             frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(pauseArgsOut[0]));
                         }
@@ -455,9 +455,9 @@ namespace Xprite
                                     k
                                 };
                                 object[] argsOut2 = args2;
-                                bool[] callType2 = new bool[] { true };
-                                object value2 = NewLateBinding.LateGet(value, null, name2, args2, null, null, callType2);
-                                if (callType2[0])
+                                bool[] copyBack2 = new bool[] { true };
+                                object value2 = NewLateBinding.LateGet(value, null, name2, args2, null, null, copyBack2);
+                                if (copyBack2[0])
                                 {
                                     k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                 }
@@ -521,27 +521,27 @@ namespace Xprite
                                         boneScaleY
                                     };
                                     argsOut2 = args2;
-                                    callType2 = new bool[]
+                                    copyBack2 = new bool[]
                                     {
                                         true,
                                         true,
                                         true,
                                         true
                                     };
-                                    object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                                    if (callType2[0])
+                                    object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                                    if (copyBack2[0])
                                     {
                                         k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                     }
-                                    if (callType2[1])
+                                    if (copyBack2[1])
                                     {
                                         frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                     }
-                                    if (callType2[2])
+                                    if (copyBack2[2])
                                     {
                                         boneScaleX = (double)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(argsOut2[2]), typeof(double));
                                     }
-                                    if (callType2[3])
+                                    if (copyBack2[3])
                                     {
                                         boneScaleY = (double)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(argsOut2[3]), typeof(double));
                                     }
@@ -580,9 +580,9 @@ namespace Xprite
                                 rank[k]
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[] { true };
-                            object value5 = NewLateBinding.LateGet(value, null, name4, args2, null, null, callType2);
-                            if (callType2[0])
+                            bool[] copyBack2 = new bool[] { true };
+                            object value5 = NewLateBinding.LateGet(value, null, name4, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 rank[k] = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                             }
@@ -602,19 +602,19 @@ namespace Xprite
                                     1
                                 };
                                 argsOut2 = args2;
-                                callType2 = new bool[]
+                                copyBack2 = new bool[]
                                 {
                                     true,
                                     true,
                                     false,
                                     false
                                 };
-                                object objectValue18 = NewLateBinding.LateGet(objectValue17, null, name5, args2, null, null, callType2);
-                                if (callType2[0])
+                                object objectValue18 = NewLateBinding.LateGet(objectValue17, null, name5, args2, null, null, copyBack2);
+                                if (copyBack2[0])
                                 {
                                     rank[k] = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                 }
-                                if (callType2[1])
+                                if (copyBack2[1])
                                 {
                                     frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                 }
@@ -655,9 +655,9 @@ namespace Xprite
                             string ghostName = "Ghost";
                             object[] ghostArgs = new object[] { k };
                             object[] ghostArgsOut = ghostArgs;
-                            bool[] ghostCallType = new bool[] { true };
-                            object ghostValue = NewLateBinding.LateGet(ghostTarget, null, ghostName, ghostArgs, null, null, ghostCallType);
-                            if (ghostCallType[0])
+                            bool[] ghostCopyBack = new bool[] { true };
+                            object ghostValue = NewLateBinding.LateGet(ghostTarget, null, ghostName, ghostArgs, null, null, ghostCopyBack);
+                            if (ghostCopyBack[0])
                             {
                                 k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ghostArgsOut[0]));
                             }
@@ -755,13 +755,13 @@ namespace Xprite
                                     frame
                                 };
                                 object[] argsOut2 = args2;
-                                bool[] callType2 = new bool[]
+                                bool[] copyBack2 = new bool[]
                                 {
                                     false,
                                     true
                                 };
-                                object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                                if (callType2[1])
+                                object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                                if (copyBack2[1])
                                 {
                                     frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                 }
@@ -777,13 +777,13 @@ namespace Xprite
                                 frame
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[]
+                            bool[] copyBack2 = new bool[]
                             {
                                 false,
                                 true
                             };
-                            object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                            if (callType2[1])
+                            object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                            if (copyBack2[1])
                             {
                                 frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                             }
