@@ -26,7 +26,7 @@ internal sealed class Resources
 		{
 			if (object.ReferenceEquals(resourceMan, null))
 			{
-				ResourceManager resourceManager = (resourceMan = new ResourceManager("Xprite.Resources", typeof(Resources).Assembly));
+				resourceMan = new ResourceManager("Xprite.Resources", typeof(Resources).Assembly);
 			}
 			return resourceMan;
 		}
