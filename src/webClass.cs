@@ -28,27 +28,25 @@ namespace Xprite {
 			str = Strings.Mid(str, 1, Strings.InStr(str, parseEnd, CompareMethod.Binary) - 1);
 			return str;
 		}
-		/// <summary>'throw POST data to url and return feedback"
+		/// <summary>throw POST data to url and return feedback
 		/// </summary>
 		public string throwPost(ref string url, ref string key, ref string data) {
 			NameValueCollection nvc = new NameValueCollection();
 			nvc.Add(key, data);
 			var resb = wc.UploadValues(url, nvc);
-			string str = Encoding.UTF8.GetString(resb);
-			return str;
+			return Encoding.UTF8.GetString(resb);
 		}
-		/// <summary>' wait for url and save to the dir
+		/// <summary>wait for url and save to the dir
 		/// </summary>
 		public void downloadFile_sync(ref string url, ref string toDir) {
 			try {
 				Uri tempUrl = new Uri(url);
 				wc.DownloadFile(tempUrl, toDir);
 			} catch (Exception ex) {
-				string str = ex.ToString();
-				Interaction.MsgBox(str, MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly, null);
 			}
 		}
-		/// <summary>' split in a new thread to test download status in main thread
+		/// <summary>split in a new thread to test download status in main thread
 		/// </summary>
 		public void downloadFile(ref string url, ref string toDir) {
 			try {
@@ -71,25 +69,24 @@ namespace Xprite {
 		private void wc_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e) {
 			downStat = "downloading " + Strings.Format(e.ProgressPercentage) + "% (" + e.BytesReceived + " / " + e.TotalBytesToReceive + ")";
 		}
-		/// <summary>'return the string from the url "
+		/// <summary>return the string from the url
 		/// </summary>
 		public string getHttp(ref string url) {
 			try {
 				using (Stream objStream = wc.OpenRead(url))
 				using (StreamReader objReader = new StreamReader(objStream, Encoding.UTF8)) {
-					string sLine = objReader.ReadToEnd();
-					return sLine;
+					return objReader.ReadToEnd();
 				}
 			} catch (Exception) {
 				return "";
 			}
 		}
-		/// <summary>'return isconnect "
+		/// <summary>return isconnect
 		/// </summary>
 		public bool isConnect {
 			get { return My.MyProject.Computer.Network.IsAvailable; }
 		}
-		/// <summary>'return the loading percentage "
+		/// <summary>return the loading percentage
 		/// </summary>
 		public string downloadStat {
 			get { return downStat; }
