@@ -103,14 +103,13 @@ namespace Xprite
 						{
 							dynamic asset = frmAsset.Ins;
 							AssetClass _a = asset.a;
-							dlgAssetMapper asset_2 = new dlgAssetMapper(ref _a);
+							dlgAssetMapper mapper = new dlgAssetMapper(ref _a);
 							asset.a = _a;
-							dlgAssetMapper asset1 = asset_2;
-							if (asset1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+							if (mapper.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 							{
 								((MainClass)MainClass.Ins).blt(((MainClass)MainClass.Ins).frameIndex);
 							}
-							asset1.Dispose();
+							mapper.Dispose();
 						}
 						return;
 					}

@@ -277,12 +277,10 @@ namespace Xprite
 			{
 				return;
 			}
-			dlgAssetMapper dlgAssetMapper1;
 			object assetForm = frmAsset.Ins;
 			AssetClass asset = (AssetClass)NewLateBinding.LateGet(assetForm, null, "a", new object[0], null, null, null);
-			dlgAssetMapper dlgAssetMapper2 = new dlgAssetMapper(ref asset);
+			dlgAssetMapper dlgAssetMapper1 = new dlgAssetMapper(ref asset);
 			NewLateBinding.LateSetComplex(assetForm, null, "a", new object[] { asset }, null, null, true, true);
-			dlgAssetMapper1 = dlgAssetMapper2;
 			if (dlgAssetMapper1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				RedrawCurrentFrame();
