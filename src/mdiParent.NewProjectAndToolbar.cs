@@ -25,10 +25,10 @@ namespace Xprite
             dlgSize size = new dlgSize(this.lastW, this.lastH, this.lastW / 2, this.lastH / 2);
             if (size.ShowDialog() == DialogResult.OK)
             {
-                int num = size.W;
-                int num2 = size.H;
-                this.lastW = num;
-                this.lastH = num2;
+                int width = size.W;
+                int height = size.H;
+                this.lastW = width;
+                this.lastH = height;
                 int cx = size.cX;
                 int cy = size.cY;
                 NewLateBinding.LateCall(frmFrame.Ins, null, "init", new object[] { this }, null, null, null, true);
@@ -40,16 +40,16 @@ namespace Xprite
                 NewLateBinding.LateCall(frmConsole.Ins, null, "init", new object[] { this }, null, null, null, true);
                 NewLateBinding.LateSetComplex(frmConsole.Ins, null, "MdiParent", new object[] { this }, null, null, false, true);
                 NewLateBinding.LateCall(frmConsole.Ins, null, "Show", new object[0], null, null, null, true);
-                object[] arguments = new object[] { this, num, num2, cx, cy };
+                object[] arguments = new object[] { this, width, height, cx, cy };
                 bool[] copyBack = new bool[] { false, true, true, true, true };
                 NewLateBinding.LateCall(MainClass.Ins, null, "init", arguments, null, null, copyBack, true);
                 if (copyBack[1])
                 {
-                    num = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(arguments[1]));
+                    width = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(arguments[1]));
                 }
                 if (copyBack[2])
                 {
-                    num2 = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(arguments[2]));
+                    height = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(arguments[2]));
                 }
                 if (copyBack[3])
                 {
