@@ -152,25 +152,25 @@ namespace Xprite
 			else
 			{
 				int lastIndex = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null), 1));
-				int num = 0;
+				int parentIndex = 0;
 				for (int i = 0; i <= lastIndex; i++)
 				{
-					num = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null), 1), i));
-					if (this.a.getAssetDepth(Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null))) > this.a.getAssetDepth(num))
+					parentIndex = Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null), 1), i));
+					if (this.a.getAssetDepth(Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null))) > this.a.getAssetDepth(parentIndex))
 					{
 						break;
 					}
-					if (this.a.getAssetDepth(Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null))) < this.a.getAssetDepth(num))
+					if (this.a.getAssetDepth(Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null))) < this.a.getAssetDepth(parentIndex))
 					{
-						num = -1;
+						parentIndex = -1;
 						break;
 					}
 					if (i == lastIndex)
 					{
-						num = -1;
+						parentIndex = -1;
 					}
 				}
-				if (num == -1)
+				if (parentIndex == -1)
 				{
 					Interaction.MsgBox("選択されたノードに親が設定されていません。", MsgBoxStyle.OkOnly, "Xprite - 親子オフセットを全フレームに適用");
 				}
@@ -179,13 +179,13 @@ namespace Xprite
 					object callTarget = MainClass.Ins;
 					object assetForm = frmAsset.Ins;
 					object[] childArgs = new object[2];
-					childArgs[0] = num;
+					childArgs[0] = parentIndex;
 					childArgs[1] = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(assetForm, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null));
 					bool[] childCopyBack = new bool[] { true, true };
 					NewLateBinding.LateCall(callTarget, null, "deferredChild", childArgs, null, null, childCopyBack, true);
 					if (childCopyBack[0])
 					{
-						num = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(childArgs[0]), typeof(int));
+						parentIndex = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(childArgs[0]), typeof(int));
 					}
 					if (childCopyBack[1])
 					{
