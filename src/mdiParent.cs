@@ -91,16 +91,14 @@ public partial class mdiParent : Form
 					image = new Bitmap(sheetWidth, sheetHeight);
 					Graphics graphics = Graphics.FromImage(image);
 					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
-					int firstFrame = 0;
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
-					for (int frame = firstFrame; frame <= lastFrame; frame = checked(frame + 1))
+					for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
 					{
-						object frameObject = NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
+						Bitmap frameImage = (Bitmap)NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
 						{
 							frame,
 							Color.FromArgb(0, 0, 0, 0)
 						}, null, null, new bool[2] { true, false });
-						Bitmap frameImage = (Bitmap)frameObject;
 						object[] drawArguments = new object[3]
 						{
 							frameImage,
@@ -127,16 +125,14 @@ public partial class mdiParent : Form
 					image = new Bitmap(sheetWidth, sheetHeight);
 					Graphics graphics = Graphics.FromImage(image);
 					NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
-					int firstFrame = 0;
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
-					for (int frame = firstFrame; frame <= lastFrame; frame = checked(frame + 1))
+					for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
 					{
-						object frameObject = NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
+						Bitmap frameImage = (Bitmap)NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
 						{
 							frame,
 							Color.FromArgb(0, 0, 0, 0)
 						}, null, null, new bool[2] { true, false });
-						Bitmap frameImage = (Bitmap)frameObject;
 						object[] drawArguments = new object[3]
 						{
 							frameImage,
@@ -183,12 +179,11 @@ public partial class mdiParent : Form
 					int lastFrame = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(MainClass.Ins, null, "totalSec", new object[0], null, null, null), 1));
 					for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
 					{
-						object frameObject = NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
+						Bitmap frameImage = (Bitmap)NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2]
 						{
 							frame,
 							Color.FromArgb(0, 0, 0, 0)
 						}, null, null, new bool[2] { true, false });
-						Bitmap frameImage = (Bitmap)frameObject;
 						object[] drawArguments = new object[3]
 						{
 							frameImage,
@@ -326,9 +321,8 @@ public partial class mdiParent : Form
 				((MainClass)MainClass.Ins).get_pauseData(index + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text))[dlgImportAnim.cmbGroup.SelectedIndex] = true;
 				if (Convert.ToInt16(dlgImportAnim.txtWait.Text) > 0)
 				{
-					int firstWait = 1;
 					int lastWait = Convert.ToInt16(dlgImportAnim.txtWait.Text);
-					for (int wait = firstWait; wait <= lastWait; wait++)
+					for (int wait = 1; wait <= lastWait; wait++)
 					{
 						if (index + wait + Convert.ToInt16(dlgImportAnim.txtStartFrame.Text) > lastFrame)
 						{
@@ -491,8 +485,7 @@ public partial class mdiParent : Form
 		Bitmap[] frames = new Bitmap[checked(lastFrame + 1)];
 		for (int frame = 0; frame <= lastFrame; frame = checked(frame + 1))
 		{
-			object frameObject = NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2] { frame, bgColor }, null, null, new bool[2] { true, false });
-			frames[frame] = new Bitmap((Bitmap)frameObject);
+			frames[frame] = new Bitmap((Bitmap)NewLateBinding.LateGet(MainClass.Ins, null, "exportBlt", new object[2] { frame, bgColor }, null, null, new bool[2] { true, false }));
 			lblStatus.Text = "エクスポート中 " + Conversions.ToString(frame) + "/" + Conversions.ToString(lastFrame);
 			MyProject.Application.DoEvents();
 		}
@@ -563,8 +556,7 @@ public partial class mdiParent : Form
 			tmrDownload.Enabled = false;
 			try
 			{
-				MemoryStream memoryStream = new MemoryStream(File.ReadAllBytes(adFile));
-				ToolStripStatusLabel3.Image = Image.FromStream(memoryStream);
+				ToolStripStatusLabel3.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(adFile)));
 				adArea.Visible = true;
 			}
 			catch (Exception ex)
