@@ -47,9 +47,9 @@ namespace Xprite
             string postTag;
             string visible;
             string depth;
-            bool Open;
+            bool isOpenFolder;
             bool outlineResult;
-            int outputFrames;
+            int userDataCount;
             int maxAssetNum = 0;
             int objAsset;
             int nodeNum;
@@ -102,7 +102,7 @@ namespace Xprite
                     oX = ((MainClass)MainClass.Ins).guidX;
                     oY = ((MainClass)MainClass.Ins).guidY;
                 }
-                Open = outputSetting.chkOpen.Checked;
+                isOpenFolder = outputSetting.chkOpen.Checked;
                 OutputFolderName = outputSetting.txtAsset.Text;
                 outputName = My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName + "\\" + outputSetting.txtMotion.Text + ".xml";
                 outputSetting.Dispose();
@@ -766,27 +766,27 @@ namespace Xprite
                             }
 
                             // ユーザデータ
-                            outputFrames = 0;
+                            userDataCount = 0;
                             if (withBlock.chkUserData1.Checked)
                             {
-                                outputFrames += 1;
+                                userDataCount += 1;
                             }
                             if (withBlock.chkUserData2.Checked)
                             {
-                                outputFrames += 1;
+                                userDataCount += 1;
                             }
                             if (withBlock.chkUserData3.Checked)
                             {
-                                outputFrames += 1;
+                                userDataCount += 1;
                             }
                             if (withBlock.chkUserData4.Checked)
                             {
-                                outputFrames += 1;
+                                userDataCount += 1;
                             }
 
-                            if (outputFrames > 0)
+                            if (userDataCount > 0)
                             {
-                                outputXML += "\t\t\t\t<userdatas num=\"" + Conversions.ToString(outputFrames) + "\">\n";
+                                outputXML += "\t\t\t\t<userdatas num=\"" + Conversions.ToString(userDataCount) + "\">\n";
                                 if (withBlock.chkUserData1.Checked)
                                 {
                                     outputXML = Conversions.ToString(Operators.ConcatenateObject(outputXML, Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\t\t\t\t\t<userdata index=\"" + Conversions.ToString(1) + "\" data=\"", System.Security.SecurityElement.Escape(Conversions.ToString(pFile.userData[0][i]))), "\" />"), "\n")));
@@ -828,7 +828,7 @@ namespace Xprite
             {
                 this.Enabled = true;
             }
-            if (Open)
+            if (isOpenFolder)
             {
                 Process.Start(My.MyProject.Application.Info.DirectoryPath + "\\XML\\" + OutputFolderName);
             }
