@@ -25,14 +25,14 @@ namespace Xprite
             int pass;
             int life;
             int[] rank;
-            string ghostFolder;
+            string assetName;
 
             {
                 var withBlock = new dlgWOLFsetting();
                 if (withBlock.ShowDialog() == DialogResult.OK)
                 {
                     string nextMotionName = withBlock.txtNext.Text;
-                    ghostFolder = withBlock.txtAsset.Text;
+                    assetName = withBlock.txtAsset.Text;
                     string motionName = withBlock.txtMotion.Text;
                     bool isOpenFolder = withBlock.chkOpen.Checked;
                     gridFlg = withBlock.chkGrid.Checked;
@@ -58,7 +58,7 @@ namespace Xprite
                     MainClass.PauseClass pauseClass;
 
                     // モーションファイル名が重複する場合は確認
-                    if (System.IO.File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv") == true)
+                    if (System.IO.File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv") == true)
                     {
                         if (Interaction.MsgBox("モーション名 " + motionName + " はすでに存在します。上書きしますか？", MsgBoxStyle.YesNo, "Xprite - WOLF RPGエディター向けエクスポート") != MsgBoxResult.Yes)
                         {
@@ -86,9 +86,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -107,9 +107,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -136,9 +136,9 @@ namespace Xprite
                             string name = "getAssetID";
                             object[] args = new object[] { idx };
                             object[] argsOut = args;
-                            bool[] callType = new bool[] { true };
-                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                            if (callType[0])
+                            bool[] copyBack = new bool[] { true };
+                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -159,9 +159,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -171,23 +171,23 @@ namespace Xprite
                             string name2 = "getAssetPath";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object objectValue4 = NewLateBinding.LateGet(objectValue3, null, name2, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object objectValue4 = NewLateBinding.LateGet(objectValue3, null, name2, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
                             assetPath = Conversions.ToString(objectValue4);
-                            assetPath = @"/Xprite/" + ghostFolder + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
+                            assetPath = @"/Xprite/" + assetName + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
                             s = s + assetPath + "\r\n";
                             string text = s;
                             object value = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[] { }, null, null, null);
                             string name3 = "getAssetID";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object value2 = NewLateBinding.LateGet(value, null, name3, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object value2 = NewLateBinding.LateGet(value, null, name3, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -205,9 +205,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -218,16 +218,16 @@ namespace Xprite
                             string name4 = "Ghost";
                             args = new object[] { idx };
                             argsOut = args;
-                            callType = new bool[] { true };
-                            object objectValue6 = NewLateBinding.LateGet(objectValue5, null, name4, args, null, null, callType);
-                            if (callType[0])
+                            copyBack = new bool[] { true };
+                            object objectValue6 = NewLateBinding.LateGet(objectValue5, null, name4, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
                             int loop14 = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(objectValue6, null, "LifeTime", new object[] { }, null, null, null), 1));
                             for (k = loop13; k <= loop14; k++)
                             {
-                                s = s + @"/Xprite/" + ghostFolder + "/asset/reserved_ghost.png" + "\r\n";
+                                s = s + @"/Xprite/" + assetName + "/asset/reserved_ghost.png" + "\r\n";
                                 s = s + Conversions.ToString(checked(tail + serial)) + "\r\n";
                                 serial = checked(serial + 1);
                             }
@@ -246,9 +246,9 @@ namespace Xprite
                             string name = "getAssetID";
                             object[] args = new object[] { idx };
                             object[] argsOut = args;
-                            bool[] callType = new bool[] { true };
-                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                            if (callType[0])
+                            bool[] copyBack = new bool[] { true };
+                            object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                            if (copyBack[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                             }
@@ -258,14 +258,14 @@ namespace Xprite
                                 string name5 = "getAssetPath";
                                 args = new object[] { idx };
                                 argsOut = args;
-                                callType = new bool[] { true };
-                                object objectValue8 = NewLateBinding.LateGet(objectValue7, null, name5, args, null, null, callType);
-                                if (callType[0])
+                                copyBack = new bool[] { true };
+                                object objectValue8 = NewLateBinding.LateGet(objectValue7, null, name5, args, null, null, copyBack);
+                                if (copyBack[0])
                                 {
                                     idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                                 }
                                 assetPath = Conversions.ToString(objectValue8);
-                                assetPath = @"/Xprite/" + ghostFolder + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
+                                assetPath = @"/Xprite/" + assetName + "/asset" + Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
                                 s = s + assetPath + "\r\n";
                                 s = s + Conversions.ToString(checked(tail + ghostCount + serial)) + "\r\n";
                                 serial = checked(serial + 1);
@@ -274,8 +274,8 @@ namespace Xprite
                     }
 
                     // テキスト化します
-                    Directory.CreateDirectory(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset");
-                    StreamWriter sw = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\asset.csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
+                    Directory.CreateDirectory(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset");
+                    StreamWriter sw = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\asset.csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
                     sw.Write(s);
                     sw.Close();
 
@@ -288,9 +288,9 @@ namespace Xprite
                         string name = "getAssetID";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -307,9 +307,9 @@ namespace Xprite
                                     }, null, null, null))
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[] { true };
-                            object objectValue9 = NewLateBinding.LateGet(objectValue3, null, name2, args2, null, null, callType2);
-                            if (callType2[0])
+                            bool[] copyBack2 = new bool[] { true };
+                            object objectValue9 = NewLateBinding.LateGet(objectValue3, null, name2, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[] { }, null, null, null), null, "getAssetID", new object[]
                                 {
@@ -322,19 +322,19 @@ namespace Xprite
                             string name6 = "getAssetPath";
                             args2 = new object[] { idx };
                             argsOut2 = args2;
-                            callType2 = new bool[] { true };
-                            object objectValue11 = NewLateBinding.LateGet(objectValue10, null, name6, args2, null, null, callType2);
-                            if (callType2[0])
+                            copyBack2 = new bool[] { true };
+                            object objectValue11 = NewLateBinding.LateGet(objectValue10, null, name6, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                             }
                             assetPath = Conversions.ToString(objectValue11);
                             assetPath = Strings.Mid(assetPath, Strings.InStrRev(assetPath, "/", -1, CompareMethod.Binary));
-                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath))
+                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath))
                             {
-                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath);
+                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath);
                             }
-                            tmpBMP.Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\" + assetPath).Replace('\\', Path.DirectorySeparatorChar));
+                            tmpBMP.Save((Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\" + assetPath).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
 
@@ -347,9 +347,9 @@ namespace Xprite
                         string name = "Ghost";
                         object[] args = new object[] { idx };
                         object[] argsOut = args;
-                        bool[] callType = new bool[] { true };
-                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, callType);
-                        if (callType[0])
+                        bool[] copyBack = new bool[] { true };
+                        object objectValue2 = NewLateBinding.LateGet(objectValue, null, name, args, null, null, copyBack);
+                        if (copyBack[0])
                         {
                             idx = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut[0]));
                         }
@@ -369,14 +369,14 @@ namespace Xprite
                             args[1] = Color.White;
                             NewLateBinding.LateCall(objectValue15, null, name10, args, null, null, null, true);
 
-                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png"))
+                            if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png"))
                             {
-                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png");
+                                File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png");
                             }
                             ((Bitmap)NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "textureBMP", new object[]
                             {
                                 Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(MainClass.Ins, null, "g", new object[] { }, null, null, null), null, "texCount", new object[] { }, null, null, null), 1)
-                            }, null, null, null)).Save((Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\asset\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
+                            }, null, null, null)).Save((Application.StartupPath + @"\Data\Xprite\" + assetName + @"\asset\reserved_ghost.png").Replace('\\', Path.DirectorySeparatorChar));
                             break;
                         }
                     }
@@ -405,9 +405,9 @@ namespace Xprite
                         string pauseName = "pauseData";
                         object[] pauseArgs = new object[] { frame };
                         object[] pauseArgsOut = pauseArgs;
-                        bool[] pauseCallType = new bool[] { true };
-                        object pauseValue = NewLateBinding.LateGet(pauseTarget, null, pauseName, pauseArgs, null, null, pauseCallType);
-                        if (pauseCallType[0])
+                        bool[] pauseCopyBack = new bool[] { true };
+                        object pauseValue = NewLateBinding.LateGet(pauseTarget, null, pauseName, pauseArgs, null, null, pauseCopyBack);
+                        if (pauseCopyBack[0])
                         {
                             frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(pauseArgsOut[0]));
                         }
@@ -455,9 +455,9 @@ namespace Xprite
                                     k
                                 };
                                 object[] argsOut2 = args2;
-                                bool[] callType2 = new bool[] { true };
-                                object value2 = NewLateBinding.LateGet(value, null, name2, args2, null, null, callType2);
-                                if (callType2[0])
+                                bool[] copyBack2 = new bool[] { true };
+                                object value2 = NewLateBinding.LateGet(value, null, name2, args2, null, null, copyBack2);
+                                if (copyBack2[0])
                                 {
                                     k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                 }
@@ -521,27 +521,27 @@ namespace Xprite
                                         boneScaleY
                                     };
                                     argsOut2 = args2;
-                                    callType2 = new bool[]
+                                    copyBack2 = new bool[]
                                     {
                                         true,
                                         true,
                                         true,
                                         true
                                     };
-                                    object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                                    if (callType2[0])
+                                    object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                                    if (copyBack2[0])
                                     {
                                         k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                     }
-                                    if (callType2[1])
+                                    if (copyBack2[1])
                                     {
                                         frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                     }
-                                    if (callType2[2])
+                                    if (copyBack2[2])
                                     {
                                         boneScaleX = (double)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(argsOut2[2]), typeof(double));
                                     }
-                                    if (callType2[3])
+                                    if (copyBack2[3])
                                     {
                                         boneScaleY = (double)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(argsOut2[3]), typeof(double));
                                     }
@@ -580,9 +580,9 @@ namespace Xprite
                                 rank[k]
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[] { true };
-                            object value5 = NewLateBinding.LateGet(value, null, name4, args2, null, null, callType2);
-                            if (callType2[0])
+                            bool[] copyBack2 = new bool[] { true };
+                            object value5 = NewLateBinding.LateGet(value, null, name4, args2, null, null, copyBack2);
+                            if (copyBack2[0])
                             {
                                 rank[k] = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                             }
@@ -602,19 +602,19 @@ namespace Xprite
                                     1
                                 };
                                 argsOut2 = args2;
-                                callType2 = new bool[]
+                                copyBack2 = new bool[]
                                 {
                                     true,
                                     true,
                                     false,
                                     false
                                 };
-                                object objectValue18 = NewLateBinding.LateGet(objectValue17, null, name5, args2, null, null, callType2);
-                                if (callType2[0])
+                                object objectValue18 = NewLateBinding.LateGet(objectValue17, null, name5, args2, null, null, copyBack2);
+                                if (copyBack2[0])
                                 {
                                     rank[k] = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[0]));
                                 }
-                                if (callType2[1])
+                                if (copyBack2[1])
                                 {
                                     frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                 }
@@ -655,9 +655,9 @@ namespace Xprite
                             string ghostName = "Ghost";
                             object[] ghostArgs = new object[] { k };
                             object[] ghostArgsOut = ghostArgs;
-                            bool[] ghostCallType = new bool[] { true };
-                            object ghostValue = NewLateBinding.LateGet(ghostTarget, null, ghostName, ghostArgs, null, null, ghostCallType);
-                            if (ghostCallType[0])
+                            bool[] ghostCopyBack = new bool[] { true };
+                            object ghostValue = NewLateBinding.LateGet(ghostTarget, null, ghostName, ghostArgs, null, null, ghostCopyBack);
+                            if (ghostCopyBack[0])
                             {
                                 k = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(ghostArgsOut[0]));
                             }
@@ -743,7 +743,7 @@ namespace Xprite
                         {
                             if (Operators.CompareString(nextMotionName, "", false) != 0)
                             {
-                                s = s + "next,/Xprite/" + ghostFolder + "/" + nextMotionName + ".csv";
+                                s = s + "next,/Xprite/" + assetName + "/" + nextMotionName + ".csv";
                             } else
                             {
                                 string text = s;
@@ -755,13 +755,13 @@ namespace Xprite
                                     frame
                                 };
                                 object[] argsOut2 = args2;
-                                bool[] callType2 = new bool[]
+                                bool[] copyBack2 = new bool[]
                                 {
                                     false,
                                     true
                                 };
-                                object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                                if (callType2[1])
+                                object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                                if (copyBack2[1])
                                 {
                                     frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                                 }
@@ -777,13 +777,13 @@ namespace Xprite
                                 frame
                             };
                             object[] argsOut2 = args2;
-                            bool[] callType2 = new bool[]
+                            bool[] copyBack2 = new bool[]
                             {
                                 false,
                                 true
                             };
-                            object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, callType2);
-                            if (callType2[1])
+                            object objectValue16 = NewLateBinding.LateGet(objectValue5, null, name3, args2, null, null, copyBack2);
+                            if (copyBack2[1])
                             {
                                 frame = Conversions.ToInteger(RuntimeHelpers.GetObjectValue(argsOut2[1]));
                             }
@@ -795,11 +795,11 @@ namespace Xprite
                     }
 
                     // 末尾
-                    if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv"))
+                    if (File.Exists(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv"))
                     {
-                        File.Delete(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv");
+                        File.Delete(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv");
                     }
-                    StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + ghostFolder + @"\" + motionName + ".csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
+                    StreamWriter sw2 = new StreamWriter(Application.StartupPath + @"\Data\Xprite\" + assetName + @"\" + motionName + ".csv", false, System.Text.Encoding.GetEncoding("shift-jis"));
                     sw2.Write(s);
                     sw2.Close();
                     }
@@ -808,7 +808,7 @@ namespace Xprite
                         // フォームを閉じて処理終了
                         Enabled = true;
                     }
-                    lblStatus.Text = "エクスポートしました " + ghostFolder + "/" + motionName + ".csv";
+                    lblStatus.Text = "エクスポートしました " + assetName + "/" + motionName + ".csv";
 
                     // エクスプローラー起動
                     if (isOpenFolder)
