@@ -134,21 +134,21 @@ namespace Xprite{
             bool hasNext = false;
             int i, j, l;
             string c = "";
-            for (i = 0; i <= (Conversions.ToInteger(a.AssetCount) - 1); i++) {
+            for (i = 0; i <= (a.AssetCount - 1); i++) {
                 if ((Strings.InStr(a.getAssetPath(i), "*System", CompareMethod.Binary) != 0)) {
                     c = "◉" + a.getAssetName(i);
                 } else {
                     c = "❒" + a.getAssetName(i);
                 }
                 if (a.getAssetDepth(i) != 0) {
-                    if (i == Conversions.ToInteger(a.AssetCount) - 1) {
+                    if (i == a.AssetCount - 1) {
                         c = "└" + c;
                     } else {
-                        for (j = i + 1; j <= (Conversions.ToInteger(a.AssetCount) - 1); j++) {
+                        for (j = i + 1; j <= (a.AssetCount - 1); j++) {
                             if (a.getAssetDepth(i) == a.getAssetDepth(j)) {
                                 hasNext = true;
                                 break;
-                            } else if (a.getAssetDepth(i) > a.getAssetDepth(j) || j == Conversions.ToInteger(a.AssetCount) - 1) {
+                            } else if (a.getAssetDepth(i) > a.getAssetDepth(j) || j == a.AssetCount - 1) {
                                 hasNext = false;
                                 break;
                             }
@@ -314,8 +314,8 @@ namespace Xprite{
 
             int selectIndex = _lstAsset.SelectedIndex;
             int i = 0;
-            for (i = 0; i <= Conversions.ToInteger(a.AssetCount) - selectIndex - 2; i++) {
-                int j = Conversions.ToInteger(a.AssetCount) - 1 - i;
+            for (i = 0; i <= a.AssetCount - selectIndex - 2; i++) {
+                int j = a.AssetCount - 1 - i;
                 a.SwapAssetIndex(j, j - 1);
                 ((dynamic)MainClass.Ins).SwapNode(j, j - 1);
             }
