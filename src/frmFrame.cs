@@ -510,9 +510,9 @@ namespace Xprite
 			System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(picFrame.Image);
 			graphics.FillRectangle(Brushes.DimGray, 0, 0, picFrame.Width, picFrame.Height);
 			int i = 0;
-			while (i <= 7) {
+			while (i <= MainClass.tlCount - 1) {
 				if (((MainClass)MainClass.Ins).groupSelect[i]) {
-					graphics.FillRectangle(Brushes.LightGray, 0, Convert.ToInt32(i * (picFrame.Height / 8.0)), picFrame.Width, Convert.ToInt32(picFrame.Height / 8.0));
+					graphics.FillRectangle(Brushes.LightGray, 0, Convert.ToInt32(i * (picFrame.Height / (double)MainClass.tlCount)), picFrame.Width, Convert.ToInt32(picFrame.Height / (double)MainClass.tlCount));
 				}
 				i += 1;
 			}
@@ -522,19 +522,19 @@ namespace Xprite
 					if ((i == ((MainClass)MainClass.Ins).frameIndex)) {
 						graphics.FillRectangle(Brushes.DarkRed, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), 0, Convert.ToInt32(picFrame.Width / (double)frameCount), picFrame.Height);
 						int group = 0;
-						while (group <= 7) {
+						while (group <= MainClass.tlCount - 1) {
 							if (((MainClass)MainClass.Ins).get_pauseData(i)[group] == true) {
-								graphics.FillRectangle(Brushes.Red, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / 8.0)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / 8.0));
+								graphics.FillRectangle(Brushes.Red, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / (double)MainClass.tlCount)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / (double)MainClass.tlCount));
 							}
 							group += 1;
 						}
 					}
 					else {
 						int group = 0;
-						while (group <= 7) {
+						while (group <= MainClass.tlCount - 1) {
 							if (((MainClass)MainClass.Ins).get_pauseData(i)[group] == true) {
 								using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(((MainClass)MainClass.Ins).getTLcolor(group, ((MainClass)MainClass.Ins).groupSelect[group]))) {
-									graphics.FillRectangle(brush, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / 8.0)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / 8.0));
+									graphics.FillRectangle(brush, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), (group * Convert.ToInt16(picFrame.Height / (double)MainClass.tlCount)), Convert.ToInt32(picFrame.Width / (double)frameCount), Convert.ToInt16(picFrame.Height / (double)MainClass.tlCount));
 								}
 							}
 							group += 1;
@@ -545,8 +545,8 @@ namespace Xprite
 					graphics.FillRectangle(Brushes.White, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), 0, Convert.ToInt32(picFrame.Width / (double)frameCount), picFrame.Height);
 				}
 			}
-			for (i = 0; i <= 7; i++) {
-				graphics.DrawLine(Pens.Black, 0, Convert.ToInt16((picFrame.Height / 8.0) * i), picFrame.Width, Convert.ToInt16((picFrame.Height / 8.0) * i));
+			for (i = 0; i <= MainClass.tlCount - 1; i++) {
+				graphics.DrawLine(Pens.Black, 0, Convert.ToInt16((picFrame.Height / (double)MainClass.tlCount) * i), picFrame.Width, Convert.ToInt16((picFrame.Height / (double)MainClass.tlCount) * i));
 			}
 			for (i = 0; i <= frameCount - 1; i++) {
 				graphics.DrawLine(Pens.Gray, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), 0, Convert.ToInt32((picFrame.Width / (double)frameCount) * i), picFrame.Height);
@@ -652,7 +652,7 @@ namespace Xprite
 		{
 			int group = 0;
 			int i = 0;
-			while (i <= 7) {
+			while (i <= MainClass.tlCount - 1) {
 				if (((MainClass)MainClass.Ins).groupSelect[i]) {
 					group = i;
 					break;
@@ -710,8 +710,8 @@ namespace Xprite
 		{
 			int loc = (((System.Windows.Forms.MouseEventArgs)(e)).Y);
 			int i;
-			int k = (int)(loc / (long)Math.Round(picFrame.Height / 8.0));
-			for (i = 0; i <= 7; i++) {
+			int k = (int)(loc / (long)Math.Round(picFrame.Height / (double)MainClass.tlCount));
+			for (i = 0; i <= MainClass.tlCount - 1; i++) {
 				((MainClass)MainClass.Ins).groupSelect[i] = false;
 			}
 			((MainClass)MainClass.Ins).groupSelect[k] = true;
