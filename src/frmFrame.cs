@@ -516,7 +516,7 @@ namespace Xprite
 				}
 				i += 1;
 			}
-			frameCount = Convert.ToInt32(Math.Round((double)((MainClass)MainClass.Ins).totalSec));
+			frameCount = Convert.ToInt32(Math.Round(((MainClass)MainClass.Ins).totalSec));
 			for (i = 0; i <= frameCount - 1; i++) {
 				if ((((MainClass)MainClass.Ins).isAnyKey(i) == true)) {
 					if ((i == ((MainClass)MainClass.Ins).frameIndex)) {
