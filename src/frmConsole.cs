@@ -1340,7 +1340,7 @@ namespace Xprite
 				}
 				i += 1;
 			}
-			while (i <= 7);
+			while (i <= MainClass.tlCount - 1);
 			//x,y
 			if (Microsoft.VisualBasic.Information.IsNumeric(_txtX.Text))
 			{
