@@ -1426,9 +1426,9 @@ namespace Xprite
 			}
 			((MainClass)MainClass.Ins).changeGroup(id, _cmbGroup.SelectedIndex);
 			_cmbGroup.BackColor = ((MainClass)MainClass.Ins).getTLcolor(pd.tlGroup[id], false);
-			pd.set_Red(id, Conversions.ToInteger(_scrR.Value));
-			pd.set_Green(id, Conversions.ToInteger(_scrG.Value));
-			pd.set_Blue(id, Conversions.ToInteger(_scrB.Value));
+			pd.set_Red(id, _scrR.Value);
+			pd.set_Green(id, _scrG.Value);
+			pd.set_Blue(id, _scrB.Value);
 			((MainClass)MainClass.Ins).pauseData[Conversions.ToInteger(((dynamic)MainClass.Ins).frameIndex)] = pd;
 			if (Conversions.ToBoolean(((dynamic)MainClass.Ins).isInterpolate))
 			{
@@ -1487,7 +1487,7 @@ namespace Xprite
 					}
 				}
 			}
-			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, Conversions.ToInteger(_scrR.Value), Conversions.ToInteger(_scrG.Value), Conversions.ToInteger(_scrB.Value))))
+			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(255, _scrR.Value, _scrG.Value, _scrB.Value)))
 			{
 				g.FillRectangle(brush, 0, 0, 40, 60);
 			}
