@@ -1303,10 +1303,10 @@ namespace Xprite
 				{
 					return ;
 				}
-				string tmp = _txtNodeName.Text;
+				string newName = _txtNodeName.Text;
 				dynamic asset = frmAsset.Ins;
-				string tex = Conversions.ToString(asset.a.getAssetName(((dynamic)MainClass.Ins).editIndex));
-				if (tmp == tex)
+				string oldName = Conversions.ToString(asset.a.getAssetName(((dynamic)MainClass.Ins).editIndex));
+				if (newName == oldName)
 				{
 					return ;
 				}
