@@ -963,7 +963,7 @@ namespace Xprite
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = this.ComboBox1_SelectedIndexChanged;
+				EventHandler eventHandler = this.cmbGroup_SelectedIndexChanged;
 				if (this.__cmbGroup != null)
 				{
 					this.__cmbGroup.SelectedIndexChanged -= eventHandler;
@@ -1532,7 +1532,7 @@ namespace Xprite
 		{
 			
 		}
-		private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		private void cmbGroup_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			DataChange(false);
 		}
