@@ -295,7 +295,7 @@ namespace Xprite
         {
             int k;
             this.lstAsset.Items.Clear();
-            bool flag = false;
+            bool hasNext = false;
             string line = "";
             int lastIndex = Conversions.ToInteger(Operators.SubtractObject(this.asset.AssetCount, 1));
             for (int i = 0; i <= lastIndex; i++)
@@ -324,17 +324,17 @@ namespace Xprite
                         {
                             if (this.asset.getAssetDepth(i) == this.asset.getAssetDepth(k))
                             {
-                                flag = true;
+                                hasNext = true;
                                 break;
                             }
                             if (Conversions.ToBoolean(Operators.OrObject(this.asset.getAssetDepth(i) > this.asset.getAssetDepth(k), Operators.CompareObjectEqual(k, Operators.SubtractObject(this.asset.AssetCount, 1), false))))
                             {
-                                flag = false;
+                                hasNext = false;
                                 break;
                             }
                             k++;
                         }
-                        if (flag)
+                        if (hasNext)
                         {
                             line = "├" + line;
                         }
@@ -346,7 +346,7 @@ namespace Xprite
                     last = this.asset.getAssetDepth(i) - 1;
                     for (k = 0; k <= last; k++)
                     {
-                        flag = false;
+                        hasNext = false;
                         previous = i - 1;
                         for (int j = previous; j >= 0; j--)
                         {
@@ -354,17 +354,17 @@ namespace Xprite
                             {
                                 if (this.asset.getAssetDepth(j) == ((this.asset.getAssetDepth(i) - 1) - k))
                                 {
-                                    flag = true;
+                                    hasNext = true;
                                     break;
                                 }
                             }
                             else if ((Strings.InStr(Conversions.ToString(this.lstAsset.Items[j]), "└", CompareMethod.Binary) != 0) && (this.asset.getAssetDepth(j) == ((this.asset.getAssetDepth(i) - 1) - k)))
                             {
-                                flag = false;
+                                hasNext = false;
                                 break;
                             }
                         }
-                        if (flag)
+                        if (hasNext)
                         {
                             line = "│" + line;
                         }
