@@ -311,7 +311,6 @@ namespace Xprite
                 if (this.asset.getAssetDepth(i) != 0)
                 {
                     int last;
-                    int previous;
                     if (Operators.ConditionalCompareObjectEqual(i, Operators.SubtractObject(this.asset.AssetCount, 1), false))
                     {
                         line = "└" + line;
@@ -347,8 +346,7 @@ namespace Xprite
                     for (k = 0; k <= last; k++)
                     {
                         hasNext = false;
-                        previous = i - 1;
-                        for (int j = previous; j >= 0; j--)
+                        for (int j = i - 1; j >= 0; j--)
                         {
                             if (Strings.InStr(Conversions.ToString(this.lstAsset.Items[j]), "├", CompareMethod.Binary) != 0)
                             {
