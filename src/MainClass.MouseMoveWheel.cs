@@ -122,7 +122,7 @@ namespace Xprite
 				letData();
 				blt(nowFrame);
 			} else {
-				if (((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) < (GHOST_COUNT)) {
+				if (((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) < (4 * 4)) {
 					hoverMode = 1;
 				} else if (((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) < (16 * 16)) {
 					angle = Math.Atan2((double)(y - yTH1), (double)(x - xTH1));
