@@ -9,7 +9,7 @@ namespace Xprite
 	{
 		public void blt(int frame)
 		{
-			int[] order = new int[251];
+			int[] order = new int[unitCount + 1];
 			int index;
 			for (index = 0; index <= unitCount; index = checked(index + 1))
 			{
@@ -42,7 +42,7 @@ namespace Xprite
 				double outlineY = this.outlineWidth;
 				this.g.resetAlpha();
 				this.g.setColor(0f, 0f, 0f);
-				for (index = 0; index <= 249; index = checked(index + 1))
+				for (index = 0; index <= unitCount - 1; index = checked(index + 1))
 				{
 					if (Operators.ConditionalCompareObjectEqual(this.g.get_texWidth(order[index]), 0, false))
 					{
@@ -93,7 +93,7 @@ namespace Xprite
 					}, null, null, true, true);
 				}
 			}
-			for (index = 0; index <= 249; index = checked(index + 1))
+			for (index = 0; index <= unitCount - 1; index = checked(index + 1))
 			{
 				this.g.resetAlpha();
 				if (this.isAlpha && order[index] != this.nowEdit)
@@ -158,7 +158,7 @@ namespace Xprite
 			}
 			this.g.setColor(1f, 1f, 1f);
 			corners = new Point[5];
-			for (index = 0; index <= 15; index = checked(index + 1))
+			for (index = 0; index <= GHOST_COUNT - 1; index = checked(index + 1))
 			{
 				MainClass.GhostClass ghost = this.Ghost[index];
 				if (ghost.isEnabled && ghost.LifeTime > 0 && ghost.nodeA > 0 && ghost.nodeB > 0)
@@ -333,7 +333,7 @@ namespace Xprite
 		public bool isAnyKey(int frame)
 		{
 			int num = 0;
-			while (num <= 7)
+			while (num <= tlCount - 1)
 			{
 				if (((MainClass.PauseClass)this.pauses[frame])[num])
 				{

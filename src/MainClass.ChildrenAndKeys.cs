@@ -24,13 +24,13 @@ namespace Xprite
                     {
                         break;
                     }
-                    if (unit == 249)
+                    if (unit == unitCount - 1)
                     {
                         pause[oldGroup] = false;
                     }
                     unit = checked(unit + 1);
                 }
-                while (unit <= 249);
+                while (unit <= unitCount - 1);
                 frame = checked(frame + 1);
             }
             int group = 0;
@@ -39,7 +39,7 @@ namespace Xprite
                 this.groupSelect[group] = false;
                 group = checked(group + 1);
             }
-            while (group <= 7);
+            while (group <= tlCount - 1);
             this.groupSelect[groupIndex] = true;
             if (oldGroup != groupIndex)
             {
@@ -216,7 +216,7 @@ namespace Xprite
                 }
                 group = checked(group + 1);
             }
-            while (group <= 7);
+            while (group <= tlCount - 1);
             if (anySelected)
             {
                 this.p.lblStatus.Text = "\x30b3\x30d4\x30fc\x3057\x307e\x3057\x305f";
@@ -297,7 +297,7 @@ namespace Xprite
                 }
                 group = checked(group + 1);
             }
-            while (group <= 7);
+            while (group <= tlCount - 1);
             this.linearInterpolate();
             ((frmFrame) frmFrame.Ins).refreshTimeline();
             this.p.lblStatus.Text = "\x30ad\x30fc\x3092\x524a\x9664\x3057\x307e\x3057\x305f";
@@ -315,7 +315,7 @@ namespace Xprite
                 }
                 group = checked(group + 1);
             }
-            while (group <= 7);
+            while (group <= tlCount - 1);
             ((PauseClass) this.pauses[Index])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
             this.p.lblStatus.Text = "\x88dc\x9593\x30d5\x30ec\x30fc\x30e0\x3092\x633f\x5165\x3057\x307e\x3057\x305f";
             this.letData();
@@ -384,7 +384,7 @@ namespace Xprite
                 }
                 group = checked(group + 1);
             }
-            while (group <= 7);
+            while (group <= tlCount - 1);
             this.linearInterpolate();
             this.p.lblStatus.Text = "\x8cbc\x308a\x4ed8\x3051\x307e\x3057\x305f";
         }

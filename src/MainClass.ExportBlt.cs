@@ -27,9 +27,9 @@ namespace Xprite
         public Bitmap exportBlt(int frame, Color bgColor)
         {
             int n;
-            int[] depthList = new int[251];
+            int[] depthList = new int[unitCount + 1];
             int i;
-            for (i = 0; i <= 249; i++)
+            for (i = 0; i <= unitCount - 1; i++)
             {
                 depthList[i] = i;
             }
@@ -73,12 +73,12 @@ namespace Xprite
             {
                 tOutlineWidth_x = 1;
                 tOutlineWidth_y = 1;
-                outlineWidth = new double[251];
+                outlineWidth = new double[unitCount + 1];
                 outlineWidth[0] = this.outlineWidth;
                 outlineWidth[1] = this.outlineWidth;
                 this.g.resetAlpha();
                 this.g.setColor(0f, 0f, 0f);
-                for (i = 0; i <= 249; i++)
+                for (i = 0; i <= unitCount - 1; i++)
                 {
                     if (Operators.ConditionalCompareObjectEqual(this.g.get_texWidth(depthList[i]), 0, false))
                     {
@@ -116,7 +116,7 @@ namespace Xprite
                     ((PauseClass)pauses[frame]).set_Left(depthList[i], myLeft);
                 }
             }
-            for (i = 0; i <= 249; i++)
+            for (i = 0; i <= unitCount - 1; i++)
             {
                 this.g.resetAlpha();
                 this.g.setColor((float)(((PauseClass)pauses[frame]).get_Red(depthList[i]) / 255d), (float)(((PauseClass)pauses[frame]).get_Green(depthList[i]) / 255d), (float)(((PauseClass)pauses[frame]).get_Blue(depthList[i]) / 255d));
@@ -177,7 +177,7 @@ namespace Xprite
                     }
                 }
                 i = i + 1;
-            } while (i <= 15);
+            } while (i <= GHOST_COUNT - 1);
             return (Bitmap)this.g[Conversions.ToInteger(Operators.SubtractObject(this.g.texCount, 1))];
         }
     }

@@ -81,8 +81,8 @@ namespace Xprite {
 
         private MainClass() {
             this.isInit = false;
-            this.groupSelect = new bool[8];
-            this.copiedGroup = new bool[8];
+            this.groupSelect = new bool[tlCount];
+            this.copiedGroup = new bool[tlCount];
             this.motionSec = 30f;
             this.totalFrame = (int) Math.Round((double) this.motionSec);
             this.screenRatio = 1f;
@@ -92,7 +92,7 @@ namespace Xprite {
             this.rotShift = 1;
             this.scaleRaw = 1;
             this.scaleShift = 10;
-            this.userData = new ArrayList[4];
+            this.userData = new ArrayList[UserDataCount];
             this.isTrimMode = false;
             this.isHandleActivate = true;
             this.isHandle = true;
@@ -111,7 +111,7 @@ namespace Xprite {
             this.outlineWidth = 2.0;
             this.handleAlpha = 100;
             this.isFK = true;
-            this.Ghost = new GhostClass[0x10];
+            this.Ghost = new GhostClass[GHOST_COUNT];
             this.catchMode = -1;
             this.bgColor = Color.FromArgb(0xff, 0x40, 0x40, 0x40);
             this.guidColor = Color.FromArgb(0xff, 0, 0xff, 0xff);
@@ -137,12 +137,12 @@ namespace Xprite {
             this.pauses = new ArrayList();
             int lastFrame = this.totalFrame;
             for (int i = 0; i <= lastFrame; i++) {
-                this.pauses.Add(new PauseClass(250));
+                this.pauses.Add(new PauseClass(unitCount));
             }
             ((PauseClass) this.pauses[0])[0] = true;
             this.nowEdit = 0;
             this.nowFrame = 0;
-            for (int j = 0; j <= 3; j++) {
+            for (int j = 0; j <= UserDataCount - 1; j++) {
                 this.userData[j] = new ArrayList();
             }
             int lastIndex = this.totalFrame - 1;
@@ -152,7 +152,7 @@ namespace Xprite {
                 this.userData[2].Add("");
                 this.userData[3].Add("");
             }
-            for (int m = 0; m <= 15; m++) {
+            for (int m = 0; m <= GHOST_COUNT - 1; m++) {
                 this.Ghost[m] = new GhostClass();
             }
             this.groupSelect[0] = true;

@@ -300,7 +300,7 @@ namespace Xprite
 						getLinearInterpolateFrame(nowFrame,i4);
 					}
 					i4=checked(i4+1);
-				} while(i4<=7);
+				} while(i4<=tlCount - 1);
 				
 				undo.doAddKey(this.nowFrame,((MainClass.PauseClass)pauses[nowFrame]).tlGroup[nowEdit]);
 				((PauseClass)pauses[nowFrame])[((PauseClass)pauses[nowFrame]).tlGroup[nowEdit]] = true;
@@ -317,7 +317,7 @@ namespace Xprite
 						undo.doPasteKey(checked(totalFrame - 1), i5);
 					}
 					i5=checked(i5+1);
-				} while(i5<=7);
+				} while(i5<=tlCount - 1);
 				
 				//copy the pose into the last frame (not the same object), keeping what C copied
 				int copiedFrame = copyedIndex;
@@ -360,7 +360,7 @@ namespace Xprite
 										undo.doMoveKey(nowFrame, 1, i7);
 									}
 									i7=checked(i7+1);
-								} while(i7<=7);
+								} while(i7<=tlCount - 1);
 								
 								copy(nowFrame);
 								nowFrame = nowFrame + 1;
@@ -379,7 +379,7 @@ namespace Xprite
 									undo.doMoveKey(nowFrame, 1, i6);
 								}
 								i6=checked(i6+1);
-							} while(i6<=7);
+							} while(i6<=tlCount - 1);
 							
 							copy(nowFrame);
 							nowFrame = nowFrame + 1;
@@ -410,7 +410,7 @@ namespace Xprite
 											undo.doMoveKey(nowFrame, -1, i9);
 										}
 										i9=checked(i9+1);
-									} while(i9<=7);
+									} while(i9<=tlCount - 1);
 									
 									copy(nowFrame);
 									nowFrame = nowFrame - 1;
@@ -428,7 +428,7 @@ namespace Xprite
 										undo.doMoveKey(nowFrame, -1, i8);
 									}
 									i8=checked(i8+1);
-								} while(i8<=7);
+								} while(i8<=tlCount - 1);
 								
 								copy(nowFrame);
 								nowFrame = nowFrame - 1;

@@ -69,7 +69,7 @@ namespace Xprite
 				{
 					i++;
 				}
-			} while (i <= 3);
+			} while (i <= UserDataCount - 1);
 
 			float num3 = 0f;
 			float num2 = totalSec - 1f;
@@ -83,7 +83,7 @@ namespace Xprite
 					{
 						j++;
 					}
-				} while (j <= 3);
+				} while (j <= UserDataCount - 1);
 			}
 
 			result = RuntimeHelpers.GetObjectValue(
@@ -264,7 +264,7 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 3);
+						} while (num2 <= UserDataCount - 1);
 					}
 				}
 				else if (value < motionSec) // 総秒数を減らす
@@ -308,7 +308,7 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 7);
+						} while (num2 <= tlCount - 1);
 					}
 
 					int num9 = 0;
@@ -325,7 +325,7 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 3);
+						} while (num2 <= UserDataCount - 1);
 					}
 				}
 				motionSec = value;
@@ -403,7 +403,7 @@ namespace Xprite
 					{
 						((PauseClass)arrayList[arrayList.Count - 1])[i] = ((PauseClass)pauses[num3])[i];
 						i++;
-					} while (i <= 7);
+					} while (i <= tlCount - 1);
 					i = 0;
 					do
 					{
@@ -456,10 +456,10 @@ namespace Xprite
 						((PauseClass)arrayList[arrayList.Count - 1]).rY[i] = ((PauseClass)pauses[num3]).rY[i];
 						((PauseClass)arrayList[arrayList.Count - 1]).tlGroup[i] = ((PauseClass)pauses[num3]).tlGroup[i];
 						i++;
-					} while (i <= 249);
+					} while (i <= unitCount - 1);
 				}
 
-				ArrayList[] array = new ArrayList[4];
+				ArrayList[] array = new ArrayList[UserDataCount];
 				i = 0;
 				do
 				{
@@ -471,7 +471,7 @@ namespace Xprite
 						array[i].Add(RuntimeHelpers.GetObjectValue(userData[i][j]));
 					}
 					i++;
-				} while (i <= 3);
+				} while (i <= UserDataCount - 1);
 
 				pauses = new ArrayList();
 				int num6 = 0;
@@ -491,7 +491,7 @@ namespace Xprite
 						userData[i].Add("");
 					}
 					i++;
-				} while (i <= 3);
+				} while (i <= UserDataCount - 1);
 
 				double num10 = (double)newFrame / (double)oldFrame;
 				int num11 = 0;
@@ -510,7 +510,7 @@ namespace Xprite
 						{
 							((PauseClass)pauses[num13])[i] = ((PauseClass)arrayList[n])[i];
 							i++;
-						} while (i <= 7);
+						} while (i <= tlCount - 1);
 						
 						i = 0;
 						do
@@ -534,14 +534,14 @@ namespace Xprite
 							((PauseClass)pauses[num13]).rY[i] = ((PauseClass)arrayList[n]).rY[i];
 							((PauseClass)pauses[num13]).tlGroup[i] = ((PauseClass)arrayList[n]).tlGroup[i];
 							i++;
-						} while (i <= 249);
+						} while (i <= unitCount - 1);
 						
 						i = 0;
 						do
 						{
 							userData[i][num13] = RuntimeHelpers.GetObjectValue(array[i][n]);
 							i++;
-						} while (i <= 3);
+						} while (i <= UserDataCount - 1);
 					}
 				}
 
@@ -601,7 +601,7 @@ namespace Xprite
 						return true;
 					}
 					i++;
-				} while (i <= 7);
+				} while (i <= tlCount - 1);
 				return false;
 			}
 		}
@@ -627,7 +627,7 @@ namespace Xprite
 					pause.set_yScale(num, pause.get_yScale(num) * ratio);
 					num++;
 				}
-			} while (num <= 249);
+			} while (num <= unitCount - 1);
 			blt(nowFrame);
 		}
 
@@ -662,7 +662,7 @@ namespace Xprite
 					Conversions.ToInteger(g.get_texHeight(index))
 				);
 				num = checked(num + 1);
-			} while (num <= 249);
+			} while (num <= unitCount - 1);
 			blt(nowFrame);
 		}
 

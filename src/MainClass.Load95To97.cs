@@ -32,13 +32,13 @@ namespace Xprite
 			this.reset();
 			totalSec=Convert.ToSingle(sr.ReadLine());
 			((dynamic)frmFrame.Ins).txtTotalFrame.Text=totalSec.ToString();
-			for (i=0;i<=3;i++)
+			for (i=0;i<=UserDataCount - 1;i++)
 			{
 				userData[i]=new ArrayList();
 			}
 			for (float f=0;f<=totalSec-1;f++)
 			{
-				for (i=0;i<=3;i++)
+				for (i=0;i<=UserDataCount - 1;i++)
 				{
 					userData[i].Add(sr.ReadLine());
 				}
@@ -108,13 +108,13 @@ namespace Xprite
 			this.reset();
 			totalSec = Convert.ToSingle(sr.ReadLine());
 			((dynamic)frmFrame.Ins).txtTotalFrame.Text = totalSec.ToString();
-			for (i = 0; i <= 3; i++)
+			for (i = 0; i <= UserDataCount - 1; i++)
 			{
 				userData[i] = new ArrayList();
 			}
 			for (float f = 0; f <= totalSec - 1; f++)
 			{
-				for (i = 0; i <= 3; i++)
+				for (i = 0; i <= UserDataCount - 1; i++)
 				{
 					userData[i].Add(sr.ReadLine());
 				}
@@ -183,13 +183,13 @@ namespace Xprite
 			
 			totalSec = Convert.ToSingle(sr.ReadLine());
 			((dynamic)frmFrame.Ins).txtTotalFrame.Text = totalSec.ToString();
-			for (i = 0; i <= 3; i++)
+			for (i = 0; i <= UserDataCount - 1; i++)
 			{
 				userData[i] = new ArrayList();
 			}
 			for (float f = 0; f <= totalSec - 1; f++)
 			{
-				for (i = 0; i <= 3; i++)
+				for (i = 0; i <= UserDataCount - 1; i++)
 				{
 					userData[i].Add(sr.ReadLine());
 				}

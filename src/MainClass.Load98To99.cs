@@ -45,7 +45,7 @@ namespace Xprite
 					Ghost[ghostIndex].B = Conversions.ToByte(streamReader.ReadLine());
 					ghostIndex++;
 				}
-				while (ghostIndex <= 3);
+				while (ghostIndex <= GHOST_COUNT_old - 1);
 			}
 			checked
 			{
@@ -59,7 +59,7 @@ namespace Xprite
 					}
 					enabledIndex++;
 				}
-				while (enabledIndex <= 3);
+				while (enabledIndex <= GHOST_COUNT_old - 1);
 			}
 			object assetData = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
 			object[] loadArgs = new object[2] { streamReader, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
@@ -85,7 +85,7 @@ namespace Xprite
 					userData[dataIndex] = new ArrayList();
 					dataIndex++;
 				}
-				while (dataIndex <= 3);
+				while (dataIndex <= UserDataCount - 1);
 				float frame = 0f;
 				float lastFrame = totalSec - 1f;
 				while (frame <= lastFrame)
@@ -96,7 +96,7 @@ namespace Xprite
 						userData[column].Add(streamReader.ReadLine());
 						column++;
 					}
-					while (column <= 3);
+					while (column <= UserDataCount - 1);
 					frame += 1f;
 				}
 				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) }, null, null, false, true);
@@ -185,7 +185,7 @@ namespace Xprite
 					Ghost[ghostIndex].B = Conversions.ToByte(streamReader.ReadLine());
 					ghostIndex++;
 				}
-				while (ghostIndex <= 3);
+				while (ghostIndex <= GHOST_COUNT_old - 1);
 			}
 			checked
 			{
@@ -199,7 +199,7 @@ namespace Xprite
 					}
 					enabledIndex++;
 				}
-				while (enabledIndex <= 3);
+				while (enabledIndex <= GHOST_COUNT_old - 1);
 			}
 			object assetData = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
 			object[] loadArgs = new object[2] { streamReader, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
@@ -225,7 +225,7 @@ namespace Xprite
 					userData[dataIndex] = new ArrayList();
 					dataIndex++;
 				}
-				while (dataIndex <= 3);
+				while (dataIndex <= UserDataCount - 1);
 				float frame = 0f;
 				float lastFrame = totalSec - 1f;
 				while (frame <= lastFrame)
@@ -236,7 +236,7 @@ namespace Xprite
 						userData[column].Add(streamReader.ReadLine());
 						column++;
 					}
-					while (column <= 3);
+					while (column <= UserDataCount - 1);
 					frame += 1f;
 				}
 				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) }, null, null, false, true);

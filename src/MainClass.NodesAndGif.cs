@@ -258,7 +258,7 @@ namespace Xprite
                 while (i <= lastFrame)
                 {
                     int node = Index;
-                    while (node <= 248)
+                    while (node <= unitCount - 2)
                     {
                         ((PauseClass)this.pauses[i]).set_X(node, ((PauseClass)this.pauses[i]).get_X(node + 1));
                         ((PauseClass)this.pauses[i]).set_Y(node, ((PauseClass)this.pauses[i]).get_Y(node + 1));

@@ -40,7 +40,7 @@ namespace Xprite
 
 			public PauseClass(int uCount)
 			{
-				this._isKey = new bool[8];
+				this._isKey = new bool[tlCount];
 				this._x = new double[unitCount + 1];
 				this._y = new double[unitCount + 1];
 				this._xS = new double[unitCount + 1];
@@ -81,7 +81,7 @@ namespace Xprite
 				this.rY = new int[unitCount + 1];
 				this.rAngle = new int[unitCount + 1];
 				this.tlGroup = new int[unitCount + 1];
-				this._isKey = new bool[8];
+				this._isKey = new bool[tlCount];
 				b = unitCount;
 				for (a = 0; a <= b; a++)
 				{

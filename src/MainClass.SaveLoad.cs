@@ -77,7 +77,7 @@ namespace Xprite
             sw.WriteLine(isBakedFK);
             sw.WriteLine(isOutline);
             sw.WriteLine(outlineWidth);
-            for (i = 0; i <= 15; i++)
+            for (i = 0; i <= GHOST_COUNT - 1; i++)
             {
                 sw.WriteLine(Ghost[i].isEnabled);
                 sw.WriteLine(Ghost[i].LifeTime);
@@ -97,7 +97,7 @@ namespace Xprite
 
             for (i = 0; i <= totalFrame - 1; i++)
             {
-                for (j = 0; j <= 3; j++)
+                for (j = 0; j <= UserDataCount - 1; j++)
                 {
                     sw.WriteLine(userData[j][i]);
                 }
@@ -185,7 +185,7 @@ namespace Xprite
                     isOutline = Conversions.ToBoolean(sr.ReadLine());
                     p.輪郭線ToolStripMenuItem.Checked = isOutline;
                     outlineWidth = Conversions.ToDouble(sr.ReadLine());
-                    for (i = 0; i <= 15; i++)
+                    for (i = 0; i <= GHOST_COUNT - 1; i++)
                     {
                         Ghost[i].isEnabled = Conversions.ToBoolean(sr.ReadLine());
                         Ghost[i].LifeTime = Conversions.ToInteger(sr.ReadLine());
@@ -197,7 +197,7 @@ namespace Xprite
                         Ghost[i].B = Conversions.ToByte(sr.ReadLine());
                         Ghost[i].gType = Conversions.ToInteger(sr.ReadLine());
                     }
-                    for (i = 0; i <= 15; i++)
+                    for (i = 0; i <= GHOST_COUNT - 1; i++)
                     {
                         if (Ghost[i].isEnabled == true)
                         {
@@ -229,7 +229,7 @@ namespace Xprite
                         loopTo = totalSec - 1.0f;
                         for (i = 0; i <= loopTo; i++)
                         {
-                            for (j = 0; j <= 3; j++)
+                            for (j = 0; j <= UserDataCount - 1; j++)
                             {
                                 userData[j].Add((object)sr.ReadLine());
                             }

@@ -93,7 +93,7 @@ namespace Xprite
                         }
                         unit++;
                     }
-                    while (unit <= 249);
+                    while (unit <= unitCount - 1);
                 }
                 refLeft = left;
                 refRight = right;
@@ -204,7 +204,7 @@ namespace Xprite
                     }
                     group++;
                 }
-                while (group <= 7);
+                while (group <= tlCount - 1);
                 ArrayList arrayList = new ArrayList();
                 int lastFrame = this.totalFrame;
                 for (int index = 0; index <= lastFrame; index++)
@@ -231,7 +231,7 @@ namespace Xprite
                     }
                     group++;
                 }
-                while (group <= 7);
+                while (group <= tlCount - 1);
                 ArrayList arrayList = new ArrayList();
                 int lastFrame = this.totalFrame;
                 for (int index = 0; index <= lastFrame; index++)
@@ -270,7 +270,7 @@ namespace Xprite
                     this.linearInterpolate_simple(i);
                     i++;
                 }
-                while (i <= 7);
+                while (i <= tlCount - 1);
             }
         }
 

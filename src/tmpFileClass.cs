@@ -25,8 +25,8 @@ namespace Xprite
 
         public tmpFileClass()
         {
-            Ghost = new MainClass.GhostClass[16];
-            for (int i = 0; i <= 15; i++)
+            Ghost = new MainClass.GhostClass[MainClass.GHOST_COUNT];
+            for (int i = 0; i <= MainClass.GHOST_COUNT - 1; i++)
             {
                 Ghost[i] = new MainClass.GhostClass();
             }
@@ -56,7 +56,7 @@ namespace Xprite
             isBakedFK = Conversions.ToBoolean(sr.ReadLine());
             isOutline = Conversions.ToBoolean(sr.ReadLine());
             outlineWidth = Conversions.ToDouble(sr.ReadLine());
-            for (i = 0; i <= 15; i++)
+            for (i = 0; i <= MainClass.GHOST_COUNT - 1; i++)
             {
                 Ghost[i].isEnabled = Conversions.ToBoolean(sr.ReadLine());
                 Ghost[i].LifeTime = Conversions.ToInteger(sr.ReadLine());
@@ -95,7 +95,7 @@ namespace Xprite
             {
                 for (j = 0; j <= 3; j++)
                 {
-                    userData[j].Add((object)sr.ReadLine());
+                    userData[j].Add(sr.ReadLine());
                 }
             }
             for (j = 0; j <= 3; j++)
@@ -191,7 +191,7 @@ namespace Xprite
                     linearInterpolate_simple(i);
                     i++;
                 }
-                while (i <= 7);
+                while (i <= MainClass.tlCount - 1);
             }
         }
 

@@ -20,7 +20,7 @@ namespace Xprite
 
             public commandClass() 
             {
-                pause = new MainClass.PauseClass(250);
+                pause = new MainClass.PauseClass(MainClass.unitCount);
             }
         }
 
@@ -62,7 +62,7 @@ namespace Xprite
         public undoClass(ref mdiParent parent)
         {
             nowIndex = 0;
-            latestPause = new MainClass.PauseClass(250);
+            latestPause = new MainClass.PauseClass(MainClass.unitCount);
             p = parent;
             History = new System.Collections.ArrayList();
             pastPause = new System.Collections.ArrayList();
@@ -683,7 +683,7 @@ namespace Xprite
                     saved.tlGroup[nodeIndex] = pauseData.tlGroup[nodeIndex];
                 }
                 nodeIndex = nodeIndex + 1;
-            } while (nodeIndex <= 249);
+            } while (nodeIndex <= MainClass.unitCount - 1);
             nowIndex++;
             changed = true;
         }
@@ -724,9 +724,9 @@ namespace Xprite
                         break;
                     }
                     groupIndex = groupIndex + 1;
-                } while (groupIndex <= 7);
+                } while (groupIndex <= MainClass.tlCount - 1);
                 nodeIndex = nodeIndex + 1;
-            } while (nodeIndex <= 249);
+            } while (nodeIndex <= MainClass.unitCount - 1);
             if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInterpolate", new object[0], null, null, null)))
             {
                 NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
@@ -904,7 +904,7 @@ namespace Xprite
                 saved.set_Blue(nodeIndex, pauseData.get_Blue(nodeIndex));
                 saved.tlGroup[nodeIndex] = pauseData.tlGroup[nodeIndex];
                 nodeIndex = nodeIndex + 1;
-            } while (nodeIndex <= 249);
+            } while (nodeIndex <= MainClass.unitCount - 1);
             saved[gIndex] = pauseData[gIndex];
             nowIndex++;
             changed = true;
@@ -937,7 +937,7 @@ namespace Xprite
                     localpauseData.set_Blue(nodeIndex, saved.get_Blue(nodeIndex));
                 }
                 nodeIndex = nodeIndex + 1;
-            } while (nodeIndex <= 249);
+            } while (nodeIndex <= MainClass.unitCount - 1);
             localpauseData[((commandClass)History[nowIndex]).cmdARG_i2] = saved[((commandClass)History[nowIndex]).cmdARG_i2];
             if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInterpolate", new object[0], null, null, null)))
             {
@@ -977,12 +977,12 @@ namespace Xprite
                     {
                         break;
                     }
-                    if (nodeIndex == 249)
+                    if (nodeIndex == MainClass.unitCount - 1)
                     {
                         pauseData[oldGroup] = false;
                     }
                     nodeIndex = nodeIndex + 1;
-                } while (nodeIndex <= 249);
+                } while (nodeIndex <= MainClass.unitCount - 1);
             }
             if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInterpolate", new object[0], null, null, null)))
             {
@@ -1016,13 +1016,13 @@ namespace Xprite
                 latestPause.set_Blue(index, pauseData.get_Blue(index));
                 latestPause.tlGroup[index] = pauseData.tlGroup[index];
                 index = index + 1;
-            } while (index <= 249);
+            } while (index <= MainClass.unitCount - 1);
             index = 0;
             do
             {
                 latestPause[index] = pauseData[index];
                 index = index + 1;
-            } while (index <= 7);
+            } while (index <= MainClass.tlCount - 1);
             latestFrame = frame;
         }
 
@@ -1050,13 +1050,13 @@ namespace Xprite
                 pauseData.set_Blue(index, latestPause.get_Blue(index));
                 pauseData.tlGroup[index] = latestPause.tlGroup[index];
                 index = index + 1;
-            } while (index <= 249);
+            } while (index <= MainClass.unitCount - 1);
             index = 0;
             do
             {
                 pauseData[index] = latestPause[index];
                 index = index + 1;
-            } while (index <= 7);
+            } while (index <= MainClass.tlCount - 1);
             if (Conversions.ToBoolean(NewLateBinding.LateGet(MainClass.Ins, null, "isInterpolate", new object[0], null, null, null)))
             {
                 NewLateBinding.LateCall(MainClass.Ins, null, "linearInterpolate", new object[0], null, null, null, true);
