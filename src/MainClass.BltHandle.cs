@@ -34,7 +34,7 @@ namespace Xprite
                 byte red;
                 byte green;
                 byte blue;
-                if (hoverMode == 2 | catchMode == 2)
+                if (hoverMode == CATCH_ROTATE | catchMode == CATCH_ROTATE)
                 {
                     if (radius >= 40)
                     {
@@ -172,7 +172,7 @@ namespace Xprite
                     alpha = (byte)Math.Round(255 * handleAlpha / 100.0);
                     red = byte.MaxValue; green = 0; blue = 0;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
-                    if (hoverMode == 3 | catchMode == 3)
+                    if (hoverMode == CATCH_SCALEX | catchMode == CATCH_SCALEX)
                     {
                         layer = 0;
                         x1 = (float)(pause.get_X(nowEdit) - handleOffset + handleSize * 0.5 + Math.Cos(pause.get_Angle(nowEdit) * PI / 180.0) * handleSize * 0.35 - 4.0);
@@ -200,7 +200,7 @@ namespace Xprite
                     alpha = (byte)Math.Round(255 * handleAlpha / 100.0);
                     red = 0; green = 0; blue = byte.MaxValue;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
-                    if (hoverMode == 4 | catchMode == 4)
+                    if (hoverMode == CATCH_SCALEY | catchMode == CATCH_SCALEY)
                     {
                         layer = 0;
                         x1 = (float)(pause.get_X(nowEdit) - handleOffset + handleSize * 0.5 + Math.Cos((pause.get_Angle(nowEdit) + 90) * PI / 180.0) * handleSize * 0.35 - 4.0);
@@ -221,7 +221,7 @@ namespace Xprite
                         g.bltBox(ref layer, ref x1, ref y1, ref boxWidth, ref boxHeight, ref alpha, ref red, ref green, ref blue);
                     }
                 }
-                if ((hoverMode == 5 | hoverMode == 1))
+                if ((hoverMode == CATCH_MOVE_X | hoverMode == CATCH_MOVE))
                 {
                     layer = 0;
                     x1 = (float)(pause.get_X(nowEdit) + radius * 0.5 - 16.0);
@@ -248,7 +248,7 @@ namespace Xprite
                     red = byte.MaxValue; green = byte.MaxValue; blue = 0;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
                 }
-                if ((hoverMode == 6 | hoverMode == 1))
+                if ((hoverMode == CATCH_MOVE_Y | hoverMode == CATCH_MOVE))
                 {
                     layer = 0;
                     x1 = (float)(pause.get_X(nowEdit) + radius * 0.5);

@@ -215,9 +215,9 @@ namespace Xprite {
             int texID = Conversions.ToInteger(asset);
             int size = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", new object[] { RuntimeHelpers.GetObjectValue(this.g.get_texHeight(texID)), RuntimeHelpers.GetObjectValue(this.g.get_texWidth(texID)) }, null, null, null), ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit) + ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit)), 20));
             switch (this.hoverMode) {
-                case 1:
-                case 5:
-                case 6:
+                case CATCH_MOVE:
+                case CATCH_MOVE_X:
+                case CATCH_MOVE_Y:
                     this.catchMode = this.hoverMode;
                     this.catchX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit));
                     this.catchY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit));
@@ -227,16 +227,16 @@ namespace Xprite {
                     this.lastY = this.catchY;
                     return;
 
-                case 2:
-                    this.catchMode = 2;
+                case CATCH_ROTATE:
+                    this.catchMode = CATCH_ROTATE;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
                     this.catchX = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) + (size * 0.5)));
                     this.catchY = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) + (size * 0.5)));
                     this.lastX = this.catchMem;
                     return;
 
-                case 3:
-                    this.catchMode = 3;
+                case CATCH_SCALEX:
+                    this.catchMode = CATCH_SCALEX;
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
@@ -244,8 +244,8 @@ namespace Xprite {
                     this.catchMemY = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
                     return;
 
-                case 4:
-                    this.catchMode = 4;
+                case CATCH_SCALEY:
+                    this.catchMode = CATCH_SCALEY;
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
@@ -292,9 +292,9 @@ namespace Xprite {
             if (this.catchMode > 0) {
                 this.catchMode = -1;
                 switch (this.hoverMode) {
-                    case 1:
-                    case 5:
-                    case 6:
+                    case CATCH_MOVE:
+                    case CATCH_MOVE_X:
+                    case CATCH_MOVE_Y:
                         if ((this.catchMemX != ((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit)) || (this.catchMemY != ((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit))) {
                             this.undo.doTransNode(this.catchMemX, this.catchMemY, this.nowEdit, this.nowFrame);
                             ((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) - this.catchMemX)));
@@ -303,7 +303,7 @@ namespace Xprite {
                         ((PauseClass) this.pauses[this.nowFrame])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
                         break;
 
-                    case 2:
+                    case CATCH_ROTATE:
                         if (this.catchMem != ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit)) {
                             this.undo.doRotateNode(this.catchMem, this.nowEdit, this.nowFrame);
                             ((PauseClass) this.pauses[this.nowFrame]).rAngle[this.nowEdit] = ((PauseClass) this.pauses[this.nowFrame]).rAngle[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit) - this.catchMem);
@@ -311,8 +311,8 @@ namespace Xprite {
                         ((PauseClass) this.pauses[this.nowFrame])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
                         break;
 
-                    case 3:
-                    case 4:
+                    case CATCH_SCALEX:
+                    case CATCH_SCALEY:
                         if ((this.catchMemX != ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit)) || (this.catchMemY != ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit))) {
                             this.undo.doScaleNode(this.catchMemX, this.catchMemY, this.nowEdit, this.nowFrame);
                         }

@@ -35,24 +35,24 @@ namespace Xprite
 #endregion
 			if (catchMode > 0) {
 				switch (catchMode) {
-					case 1:
+					case CATCH_MOVE:
 						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (double)(sz * 0.5));
 						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (double)(sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastX = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit));
 						lastY = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit));
 						break;
-					case 5:
+					case CATCH_MOVE_X:
 						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (double)(sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastX = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit));
 						break;
-					case 6:
+					case CATCH_MOVE_Y:
 						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (double)(sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastY = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit));
 						break;
-					case 2:
+					case CATCH_ROTATE:
 						((PauseClass)pauses[nowFrame]).set_Angle(nowEdit, (int)Math.Round(Math.Atan2((double)(y - catchY), (double)(x - catchX)) * 180 / PI));
 						if (((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) < 0) {
 							((PauseClass)pauses[nowFrame]).set_Angle(nowEdit, checked(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 360));
@@ -62,7 +62,7 @@ namespace Xprite
 						childRotate(nowFrame, nowEdit, ((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) - lastX, nowEdit);
 						lastX = ((PauseClass)pauses[nowFrame]).get_Angle(nowEdit);
 						break;
-					case 3:
+					case CATCH_SCALEX:
 						//Fit Scale with Angle.
 						if (catchMem >= 0 & catchMem <= 90) {
 							if (Math.Abs(x - catchX) > Math.Abs(y - catchY)) {
@@ -90,7 +90,7 @@ namespace Xprite
 							}
 						}
 						break;
-					case 4:
+					case CATCH_SCALEY:
 						//Fit Scale with Angle.
 						if (catchMem >= 0 & catchMem <= 90) {
 							if (Math.Abs(x - catchX) > Math.Abs(y - catchY)) {
@@ -123,24 +123,24 @@ namespace Xprite
 				blt(nowFrame);
 			} else {
 				if (((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) < (4 * 4)) {
-					hoverMode = 1;
+					hoverMode = CATCH_MOVE;
 				} else if (((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) < (16 * 16)) {
 					angle = Math.Atan2((double)(y - yTH1), (double)(x - xTH1));
 					angle *= 180 / PI;
 					angle %= 360;
 					if (angle < 0) angle += 360;
-					if (angle >= (360 - 30) | angle <= (0 + 30)) 	{ hoverMode = 5; }
-					if (angle >= (90 + 60) & angle <= (270 - 60)) 	{ hoverMode = 5; }
-					if (angle >= (60) & angle <= (120)) 			{ hoverMode = 6; }
-					if (angle >= (270 - 30) & angle <= (270 + 30)) 	{ hoverMode = 6; }
+					if (angle >= (360 - 30) | angle <= (0 + 30)) 	{ hoverMode = CATCH_MOVE_X; }
+					if (angle >= (90 + 60) & angle <= (270 - 60)) 	{ hoverMode = CATCH_MOVE_X; }
+					if (angle >= (60) & angle <= (120)) 			{ hoverMode = CATCH_MOVE_Y; }
+					if (angle >= (270 - 30) & angle <= (270 + 30)) 	{ hoverMode = CATCH_MOVE_Y; }
 				} else if (sz >= 80 & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) <= ((sz * 0.35 + 2) * (sz * 0.35 + 2)) & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) >= ((sz * 0.35 - 2) * (sz * 0.35 - 2))) {
 					xTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (double)(sz * 0.5) + Math.Cos(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
 					yTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (double)(sz * 0.5) + Math.Sin(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
 					xTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (double)(sz * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
 					yTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (double)(sz * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
 
-					if (((x - xTH2) * (x - xTH2) + (y - yTH2) * (y - yTH2)) < (6 * 6)) 			{ hoverMode = 3; }
-					else if (((x - xTH3) * (x - xTH3) + (y - yTH3) * (y - yTH3)) < (6 * 6)) 	{ hoverMode = 4; }
+					if (((x - xTH2) * (x - xTH2) + (y - yTH2) * (y - yTH2)) < (6 * 6)) 			{ hoverMode = CATCH_SCALEX; }
+					else if (((x - xTH3) * (x - xTH3) + (y - yTH3) * (y - yTH3)) < (6 * 6)) 	{ hoverMode = CATCH_SCALEY; }
 					//画像が80px未満なら S-Tachie 方式
 				} else if (sz < 80 & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) <= ((30 * 30)) & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) >= ((26 * 26))) {
 					tempScale = sz;
@@ -154,14 +154,14 @@ namespace Xprite
 					xTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
 					yTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
 
-					if (((x - xTH4) * (x - xTH4) + (y - yTH4) * (y - yTH4)) < (6 * 6)) 		{ hoverMode = 3; }
-					else if (((x - xTH5) * (x - xTH5) + (y - yTH5) * (y - yTH5)) < (6 * 6)) 	{ hoverMode = 4; }
+					if (((x - xTH4) * (x - xTH4) + (y - yTH4) * (y - yTH4)) < (6 * 6)) 		{ hoverMode = CATCH_SCALEX; }
+					else if (((x - xTH5) * (x - xTH5) + (y - yTH5) * (y - yTH5)) < (6 * 6)) 	{ hoverMode = CATCH_SCALEY; }
 				//画像が40pxより大きい場合は通常判定
 				} else if (sz >= 40 & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) <= ((sz * 0.5 + 4) * (sz * 0.5 + 4)) & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) >= ((sz * 0.5 - 4) * (sz * 0.5 - 4))) {
-					hoverMode = 2;
+					hoverMode = CATCH_ROTATE;
 				//画像が40px以下では余裕をもたせる
 				} else if (sz < 40 & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) <= ((24 * 24)) & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) >= ((16 * 16))) {
-					hoverMode = 2;
+					hoverMode = CATCH_ROTATE;
 				} else {
 					hoverMode = 0;
 				}
