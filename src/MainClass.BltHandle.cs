@@ -8,10 +8,10 @@ namespace Xprite
     {
         private void bltHandle()
         {
-            object assetList = NewLateBinding.LateGet(frmAsset.Ins, (Type)null, "a", new object[0], (string[])null, (Type[])null, (bool[])null);
+            object assetList = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
             object[] assetArgs = new object[] { nowEdit };
             bool[] copyBack = new bool[] { true };
-            object assetResult = NewLateBinding.LateGet(assetList, (Type)null, "getAssetID", assetArgs, (string[])null, (Type[])null, copyBack);
+            object assetResult = NewLateBinding.LateGet(assetList, null, "getAssetID", assetArgs, null, null, copyBack);
             if (copyBack[0])
             {
                 this.nowEdit = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(assetArgs[0]), typeof(int));
@@ -21,7 +21,7 @@ namespace Xprite
             {
                 PauseClass pause = (PauseClass)pauses[nowFrame];
                 object[] sizeArgs = new object[] { RuntimeHelpers.GetObjectValue(g.get_texHeight(nowAsset)), RuntimeHelpers.GetObjectValue(g.get_texWidth(nowAsset)) };
-                int radius = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet((object)null, typeof(Math), "Max", sizeArgs, (string[])null, (Type[])null, (bool[])null), (object)(pause.get_xScale(nowEdit) + pause.get_yScale(nowEdit))), (object)20));
+                int radius = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", sizeArgs, null, null, null), pause.get_xScale(nowEdit) + pause.get_yScale(nowEdit)), 20));
                 int layer;
                 float x1;
                 float y1;

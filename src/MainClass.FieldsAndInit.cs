@@ -230,8 +230,8 @@ namespace Xprite {
                 case CATCH_ROTATE:
                     this.catchMode = CATCH_ROTATE;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchX = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) + (size * 0.5)));
-                    this.catchY = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) + (size * 0.5)));
+                    this.catchX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) + (size * 0.5));
+                    this.catchY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) + (size * 0.5));
                     this.lastX = this.catchMem;
                     return;
 
@@ -240,8 +240,8 @@ namespace Xprite {
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchMemX = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
-                    this.catchMemY = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
+                    this.catchMemX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
+                    this.catchMemY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
                     return;
 
                 case CATCH_SCALEY:
@@ -249,8 +249,8 @@ namespace Xprite {
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchMemX = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
-                    this.catchMemY = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
+                    this.catchMemX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
+                    this.catchMemY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
                     return;
             }
             bool flag = false;
@@ -276,8 +276,8 @@ namespace Xprite {
                 }
                 bounds[1] = RuntimeHelpers.GetObjectValue(this.g.get_texWidth(Conversions.ToInteger(widthID)));
                 size = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", bounds, null, null, null), ((PauseClass) this.pauses[this.nowFrame]).get_xScale(i) + ((PauseClass) this.pauses[this.nowFrame]).get_yScale(i)), 40));
-                int centerX = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_X(i) + size));
-                int centerY = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_Y(i) + size));
+                int centerX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(i) + size);
+                int centerY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(i) + size);
                 if (Conversions.ToBoolean(Operators.AndObject(((x - centerX) * (x - centerX)) + ((y - centerY) * (y - centerY)) <= (size * size), Operators.CompareObjectNotEqual(i, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmAsset.Ins), null, "lstAsset", new object[0], null, null, null)), null, "SelectedIndex", new object[0], null, null, null), false)))) {
                     NewLateBinding.LateSetComplex(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmAsset.Ins), null, "lstAsset", new object[0], null, null, null)), null, "SelectedIndex", new object[] { i }, null, null, false, true);
                     this.isHandleActivate = true;
@@ -297,8 +297,8 @@ namespace Xprite {
                     case CATCH_MOVE_Y:
                         if ((this.catchMemX != ((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit)) || (this.catchMemY != ((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit))) {
                             this.undo.doTransNode(this.catchMemX, this.catchMemY, this.nowEdit, this.nowFrame);
-                            ((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) - this.catchMemX)));
-                            ((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) - this.catchMemY)));
+                            ((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) - this.catchMemX));
+                            ((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) - this.catchMemY));
                         }
                         ((PauseClass) this.pauses[this.nowFrame])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
                         break;

@@ -131,7 +131,7 @@ namespace Xprite {
                         else if (startAngle - endAngle > 180) {
                             endAngle = endAngle + 360;
                         }
-                        target.set_Angle(relIndex, (int)Math.Round((double)(float)(first.get_Angle(relIndex) + (endAngle - startAngle) * percent)));
+                        target.set_Angle(relIndex, (int)Math.Round((double)(first.get_Angle(relIndex) + (endAngle - startAngle) * percent)));
                         childRotate(targetIndex, relIndex, (endAngle - startAngle) * percent, relIndex);
                     }
                     else {
@@ -145,12 +145,12 @@ namespace Xprite {
                         else if (startAngle - endAngle > 180) {
                             endAngle = endAngle + 360;
                         }
-                        target.set_Angle(asset, (int)Math.Round((double)(float)(first.get_Angle(asset) + (endAngle - startAngle) * percent)));
+                        target.set_Angle(asset, (int)Math.Round((double)(first.get_Angle(asset) + (endAngle - startAngle) * percent)));
                         childRotate(targetIndex, Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null), null, "AssetCount", new object[0], null, null, null), 1), asset)), (endAngle - startAngle) * percent, Conversions.ToInteger(Operators.SubtractObject(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null), null, "AssetCount", new object[0], null, null, null), 1), asset)));
                     }
                     target.set_xScale(asset, first.get_xScale(asset) + (last.get_xScale(asset) - first.get_xScale(asset)) * percent);
                     target.set_yScale(asset, first.get_yScale(asset) + (last.get_yScale(asset) - first.get_yScale(asset)) * percent);
-                    target.set_Depth(asset, (int)Math.Round((double)(float)(first.get_Depth(asset) + (last.get_Depth(asset) - first.get_Depth(asset)) * percent)));
+                    target.set_Depth(asset, (int)Math.Round((double)(first.get_Depth(asset) + (last.get_Depth(asset) - first.get_Depth(asset)) * percent)));
                     if (percent > 0.5) {
                         target.set_Right(asset, last.get_Right(asset));
                         target.set_Bottom(asset, last.get_Bottom(asset));
@@ -159,9 +159,9 @@ namespace Xprite {
                         target.set_Right(asset, first.get_Right(asset));
                         target.set_Bottom(asset, first.get_Bottom(asset));
                     }
-                    target.set_Red(asset, (int)Math.Round((double)(float)(first.get_Red(asset) + (last.get_Red(asset) - first.get_Red(asset)) * percent)));
-                    target.set_Green(asset, (int)Math.Round((double)(float)(first.get_Green(asset) + (last.get_Green(asset) - first.get_Green(asset)) * percent)));
-                    target.set_Blue(asset, (int)Math.Round((double)(float)(first.get_Blue(asset) + (last.get_Blue(asset) - first.get_Blue(asset)) * percent)));
+                    target.set_Red(asset, (int)Math.Round((double)(first.get_Red(asset) + (last.get_Red(asset) - first.get_Red(asset)) * percent)));
+                    target.set_Green(asset, (int)Math.Round((double)(first.get_Green(asset) + (last.get_Green(asset) - first.get_Green(asset)) * percent)));
+                    target.set_Blue(asset, (int)Math.Round((double)(first.get_Blue(asset) + (last.get_Blue(asset) - first.get_Blue(asset)) * percent)));
                     if (target.get_Red(asset) < 0) {
                         target.set_Red(asset, 0);
                     }

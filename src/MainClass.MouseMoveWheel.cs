@@ -30,25 +30,25 @@ namespace Xprite
 
 			sz = (int)Math.Round(Math.Max(Convert.ToDouble(g.get_texHeight(assetID)), Convert.ToDouble(g.get_texWidth(assetID))) *
 					(((PauseClass)pauses[nowFrame]).get_xScale(nowEdit) + ((PauseClass)pauses[nowFrame]).get_yScale(nowEdit)) / 20);
-			xTH1 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (double)(sz * 0.5));
-			yTH1 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (double)(sz * 0.5));
+			xTH1 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (sz * 0.5));
+			yTH1 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (sz * 0.5));
 #endregion
 			if (catchMode > 0) {
 				switch (catchMode) {
 					case CATCH_MOVE:
-						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (double)(sz * 0.5));
-						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (double)(sz * 0.5));
+						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (sz * 0.5));
+						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastX = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit));
 						lastY = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit));
 						break;
 					case CATCH_MOVE_X:
-						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (double)(sz * 0.5));
+						((PauseClass)pauses[nowFrame]).set_X(nowEdit, x - (sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastX = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit));
 						break;
 					case CATCH_MOVE_Y:
-						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (double)(sz * 0.5));
+						((PauseClass)pauses[nowFrame]).set_Y(nowEdit, y - (sz * 0.5));
 						childTranslate(nowFrame, nowEdit, (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)lastX), (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)lastY), nowEdit);
 						lastY = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit));
 						break;
@@ -134,10 +134,10 @@ namespace Xprite
 					if (angle >= (60) & angle <= (120)) 			{ hoverMode = CATCH_MOVE_Y; }
 					if (angle >= (270 - 30) & angle <= (270 + 30)) 	{ hoverMode = CATCH_MOVE_Y; }
 				} else if (sz >= 80 & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) <= ((sz * 0.35 + 2) * (sz * 0.35 + 2)) & ((x - xTH1) * (x - xTH1) + (y - yTH1) * (y - yTH1)) >= ((sz * 0.35 - 2) * (sz * 0.35 - 2))) {
-					xTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (double)(sz * 0.5) + Math.Cos(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
-					yTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (double)(sz * 0.5) + Math.Sin(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
-					xTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (double)(sz * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
-					yTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (double)(sz * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
+					xTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (sz * 0.5) + Math.Cos(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
+					yTH2 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (sz * 0.5) + Math.Sin(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (sz * 0.35));
+					xTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) + (sz * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
+					yTH3 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) + (sz * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (sz * 0.35));
 
 					if (((x - xTH2) * (x - xTH2) + (y - yTH2) * (y - yTH2)) < (6 * 6)) 			{ hoverMode = CATCH_SCALEX; }
 					else if (((x - xTH3) * (x - xTH3) + (y - yTH3) * (y - yTH3)) < (6 * 6)) 	{ hoverMode = CATCH_SCALEY; }
@@ -149,10 +149,10 @@ namespace Xprite
 						tempMove = (int)Math.Round((double)((80 - tempScale)) / 2);
 						tempScale = 80;
 					}
-					xTH4 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Cos(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (tempScale * 0.35));
-					yTH4 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Sin(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (tempScale * 0.35));
-					xTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
-					yTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)(tempMove) + (double)(tempScale * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
+					xTH4 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)(tempMove) + (tempScale * 0.5) + Math.Cos(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (tempScale * 0.35));
+					yTH4 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)(tempMove) + (tempScale * 0.5) + Math.Sin(((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) * PI / 180) * (tempScale * 0.35));
+					xTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_X(nowEdit) - (double)(tempMove) + (tempScale * 0.5) + Math.Cos((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
+					yTH5 = (int)Math.Round(((PauseClass)pauses[nowFrame]).get_Y(nowEdit) - (double)(tempMove) + (tempScale * 0.5) + Math.Sin((((PauseClass)pauses[nowFrame]).get_Angle(nowEdit) + 90) * PI / 180) * (tempScale * 0.35));
 
 					if (((x - xTH4) * (x - xTH4) + (y - yTH4) * (y - yTH4)) < (6 * 6)) 		{ hoverMode = CATCH_SCALEX; }
 					else if (((x - xTH5) * (x - xTH5) + (y - yTH5) * (y - yTH5)) < (6 * 6)) 	{ hoverMode = CATCH_SCALEY; }

@@ -194,8 +194,8 @@ namespace Xprite
                 int i = 0;
                 while (i <= lastFrame)
                 {
-                    int savedX = (int)Math.Round((double)((PauseClass)this.pauses[i]).get_X(indexA));
-                    int savedY = (int)Math.Round((double)((PauseClass)this.pauses[i]).get_Y(indexA));
+                    int savedX = (int)Math.Round(((PauseClass)this.pauses[i]).get_X(indexA));
+                    int savedY = (int)Math.Round(((PauseClass)this.pauses[i]).get_Y(indexA));
                     int savedRX = ((PauseClass)this.pauses[i]).rX[indexA];
                     int savedRY = ((PauseClass)this.pauses[i]).rY[indexA];
                     int savedRAngle = ((PauseClass)this.pauses[i]).rAngle[indexA];

@@ -231,7 +231,7 @@ namespace Xprite
                         {
                             for (j = 0; j <= UserDataCount - 1; j++)
                             {
-                                userData[j].Add((object)sr.ReadLine());
+                                userData[j].Add(sr.ReadLine());
                             }
                         }
                     }
@@ -274,7 +274,7 @@ namespace Xprite
                     {
                         ((frmAsset)frmAsset.Ins).lstAsset.SelectedIndex = 0;
                     }
-                    frameIndex = (0);
+                    frameIndex = 0;
                     _ins.blt(_ins.nowFrame);
                     return true;
             }
