@@ -28,20 +28,15 @@ namespace Xprite
 
 			changeSize(ref canvasW, ref canvasH);
 
-			object result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null)
-			);
-			object objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			string name = "load";
-			object[] array = new object[2] { stm, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
-			object[] array2 = array;
-			bool[] array3 = new bool[2] { true, false };
+			object assetData = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
+			object[] loadArgs = new object[2] { stm, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
+			bool[] copyBack = new bool[2] { true, false };
 			object obj =
-				NewLateBinding.LateGet(objectValue2, null, name, array2, null, null, array3);
-			if (array3[0])
+				NewLateBinding.LateGet(assetData, null, "load", loadArgs, null, null, copyBack);
+			if (copyBack[0])
 			{
 				stm = (System.IO.StreamReader)Conversions.ChangeType(
-					RuntimeHelpers.GetObjectValue(array2[0]),
+					RuntimeHelpers.GetObjectValue(loadArgs[0]),
 					typeof(System.IO.StreamReader)
 				);
 			}
@@ -53,14 +48,7 @@ namespace Xprite
 
 			reset();
 			totalSec = Conversions.ToSingle(stm.ReadLine());
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { totalSec.ToString() };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null), null, "Text", new object[1] { totalSec.ToString() }, null, null, false, true);
 			i = 0;
 			do
 			{
@@ -86,41 +74,13 @@ namespace Xprite
 				} while (j <= UserDataCount - 1);
 			}
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData2", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[1][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData2", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[1][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData3", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[2][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData3", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[2][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData4", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[3][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData4", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[3][0]) }, null, null, false, true);
 
 			while (stm.Peek() > -1)
 			{
@@ -185,14 +145,7 @@ namespace Xprite
 				)
 			)
 			{
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null)
-				);
-				objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				name = "SelectedIndex";
-				array = new object[1] { 0 };
-				array2 = array;
-				NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[1] { 0 }, null, null, false, true);
 			}
 			frameIndex = 0;
 			blt(nowFrame);
@@ -330,7 +283,6 @@ namespace Xprite
 				}
 				motionSec = value;
 				totalFrame = checked((int)Math.Round(motionSec));
-				object result = null;
 				if (
 					Operators.ConditionalCompareObjectGreater(
 						NewLateBinding.LateGet(
@@ -347,13 +299,7 @@ namespace Xprite
 					)
 				)
 				{
-					object objectValue = RuntimeHelpers.GetObjectValue(
-						NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null)
-					);
-					string name = "Value";
-					object[] array = new object[1] { checked(totalFrame - 1) };
-					object[] array2 = array;
-					NewLateBinding.LateSetComplex(objectValue, null, name, array2, null, null, false, true);
+					NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Value", new object[1] { checked(totalFrame - 1) }, null, null, false, true);
 				}
 
 				nowFrame = Conversions.ToInteger(
@@ -367,22 +313,8 @@ namespace Xprite
 						null
 					)
 				);
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null)
-				);
-				object objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				string name2 = "Text";
-				object[] array3 = new object[1] { motionSec.ToString() };
-				object[] array4 = array3;
-				NewLateBinding.LateSetComplex(objectValue2, null, name2, array4, null, null, false, true);
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null)
-				);
-				objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				name2 = "Maximum";
-				array3 = new object[1] { checked(totalFrame - 1) };
-				array4 = array3;
-				NewLateBinding.LateSetComplex(objectValue2, null, name2, array4, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null), null, "Text", new object[1] { motionSec.ToString() }, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Maximum", new object[1] { checked(totalFrame - 1) }, null, null, false, true);
 				blt(nowFrame);
 			}
 		}
