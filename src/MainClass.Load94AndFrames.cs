@@ -20,7 +20,7 @@ namespace Xprite
 			System.IO.StreamReader stm = new System.IO.StreamReader(path);
 			try
 			{
-			int myAsset = Conversions.ToInteger(stm.ReadLine()); // 現在のバージョンを伝える情報
+			int version = Conversions.ToInteger(stm.ReadLine()); // 現在のバージョンを伝える情報
 			canvasW = Conversions.ToInteger(stm.ReadLine()); // 画面の幅
 			canvasH = Conversions.ToInteger(stm.ReadLine()); // 画面の高さ
 			guidX = Conversions.ToInteger(stm.ReadLine()); // ガイド線の横座標
@@ -84,9 +84,9 @@ namespace Xprite
 
 			while (stm.Peek() > -1)
 			{
-				int num_of_use = Conversions.ToInteger(stm.ReadLine());
+				int pauseIndex = Conversions.ToInteger(stm.ReadLine());
 				i = 0;
-				int num4 = Conversions.ToInteger(
+				int lastAsset = Conversions.ToInteger(
 					Operators.SubtractObject(
 						NewLateBinding.LateGet(
 							NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null),
@@ -100,23 +100,23 @@ namespace Xprite
 						1
 					)
 				);
-				for (j = i; j <= num4; j++)
+				for (j = i; j <= lastAsset; j++)
 				{
-					((PauseClass)pauses[num_of_use]).set_X(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Y(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_xScale(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_yScale(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Angle(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Depth(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Left(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Top(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Right(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Bottom(j, Conversions.ToInteger(stm.ReadLine()));
-					int val_of_exist = Conversions.ToInteger(stm.ReadLine());
-					((PauseClass)pauses[num_of_use]).set_Red(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Green(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Blue(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use])[0] = true;
+					((PauseClass)pauses[pauseIndex]).set_X(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Y(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_xScale(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_yScale(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Angle(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Depth(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Left(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Top(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Right(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Bottom(j, Conversions.ToInteger(stm.ReadLine()));
+					int alpha = Conversions.ToInteger(stm.ReadLine());
+					((PauseClass)pauses[pauseIndex]).set_Red(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Green(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Blue(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex])[0] = true;
 				}
 			}
 			stm.Close();
