@@ -24,7 +24,6 @@ namespace Xprite
 		public void save(StreamWriter stream)
 		{
 			stream.WriteLine(arAsset.Count);
-			int c = default;
 
 			for (int a = 0; a <= arAsset.Count - 1; a++)
 			{
@@ -88,7 +87,6 @@ namespace Xprite
 		}
 		public void resetTexID()
 		{
-			int c = default;
 			for (int a = 0; a <= arAssetTexID.Count - 1; a++)
 			{
 				arAssetTexID[a] = a;
