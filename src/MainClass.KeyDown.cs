@@ -292,15 +292,15 @@ namespace Xprite
 			
 			if ((e.KeyCode == Keys.I))
 			{
-				int i4 = 0;
+				int group = 0;
 				do
 				{
-					if (groupSelect[i4]) {
-						((PauseClass)pauses[nowFrame])[i4] = false;
-						getLinearInterpolateFrame(nowFrame,i4);
+					if (groupSelect[group]) {
+						((PauseClass)pauses[nowFrame])[group] = false;
+						getLinearInterpolateFrame(nowFrame,group);
 					}
-					i4=checked(i4+1);
-				} while(i4<=tlCount - 1);
+					group=checked(group+1);
+				} while(group<=tlCount - 1);
 				
 				undo.doAddKey(this.nowFrame,((MainClass.PauseClass)pauses[nowFrame]).tlGroup[nowEdit]);
 				((PauseClass)pauses[nowFrame])[((PauseClass)pauses[nowFrame]).tlGroup[nowEdit]] = true;
@@ -310,14 +310,14 @@ namespace Xprite
 			
 			if ((e.KeyCode == Keys.F))
 			{
-				int i5 = 0;
+				int group = 0;
 				do
 				{
-					if (groupSelect[i5]) {
-						undo.doPasteKey(checked(totalFrame - 1), i5);
+					if (groupSelect[group]) {
+						undo.doPasteKey(checked(totalFrame - 1), group);
 					}
-					i5=checked(i5+1);
-				} while(i5<=tlCount - 1);
+					group=checked(group+1);
+				} while(group<=tlCount - 1);
 				
 				//copy the pose into the last frame (not the same object), keeping what C copied
 				int copiedFrame = copyedIndex;
@@ -352,15 +352,15 @@ namespace Xprite
 							if (Interaction.MsgBox("別のキーフレームが上書きされます。移動しますか？", MsgBoxStyle.YesNo, "Xprite") == MsgBoxResult.Yes)
 							
 							{
-								int i7 = 0;
+								int group = 0;
 								do
 								{
-									if (groupSelect[i7]) {
-										undo.doDeleteKey(checked(nowFrame + 1), i7);
-										undo.doMoveKey(nowFrame, 1, i7);
+									if (groupSelect[group]) {
+										undo.doDeleteKey(checked(nowFrame + 1), group);
+										undo.doMoveKey(nowFrame, 1, group);
 									}
-									i7=checked(i7+1);
-								} while(i7<=tlCount - 1);
+									group=checked(group+1);
+								} while(group<=tlCount - 1);
 								
 								copy(nowFrame);
 								nowFrame = nowFrame + 1;
@@ -372,14 +372,14 @@ namespace Xprite
 						}
 						else
 						{
-							int i6 = 0;
+							int group = 0;
 							do
 							{
-								if (groupSelect[i6]) {
-									undo.doMoveKey(nowFrame, 1, i6);
+								if (groupSelect[group]) {
+									undo.doMoveKey(nowFrame, 1, group);
 								}
-								i6=checked(i6+1);
-							} while(i6<=tlCount - 1);
+								group=checked(group+1);
+							} while(group<=tlCount - 1);
 							
 							copy(nowFrame);
 							nowFrame = nowFrame + 1;
@@ -402,15 +402,15 @@ namespace Xprite
 							{
 								if (Interaction.MsgBox("別のキーフレームが上書きされます。移動しますか？", MsgBoxStyle.YesNo, "Xprite") == MsgBoxResult.Yes)
 								{
-									int i9 = 0;
+									int group = 0;
 									do
 									{
-										if (groupSelect[i9]) {
-											undo.doDeleteKey(checked(nowFrame - 1), i9);
-											undo.doMoveKey(nowFrame, -1, i9);
+										if (groupSelect[group]) {
+											undo.doDeleteKey(checked(nowFrame - 1), group);
+											undo.doMoveKey(nowFrame, -1, group);
 										}
-										i9=checked(i9+1);
-									} while(i9<=tlCount - 1);
+										group=checked(group+1);
+									} while(group<=tlCount - 1);
 									
 									copy(nowFrame);
 									nowFrame = nowFrame - 1;
@@ -421,14 +421,14 @@ namespace Xprite
 							}
 							else
 							{
-								int i8 = 0;
+								int group = 0;
 								do
 								{
-									if (groupSelect[i8]) {
-										undo.doMoveKey(nowFrame, -1, i8);
+									if (groupSelect[group]) {
+										undo.doMoveKey(nowFrame, -1, group);
 									}
-									i8=checked(i8+1);
-								} while(i8<=tlCount - 1);
+									group=checked(group+1);
+								} while(group<=tlCount - 1);
 								
 								copy(nowFrame);
 								nowFrame = nowFrame - 1;
