@@ -341,18 +341,18 @@ namespace Xprite
                         if (i == 0)
                         {
                             binaryWriter.Write(MainClass.ReadBytes(memoryStream, 6));
-                            byte[] array = MainClass.ReadBytes(memoryStream, 7);
-                            if ((array[4] & 128) != 0)
+                            byte[] screenDescriptor = MainClass.ReadBytes(memoryStream, 7);
+                            if ((screenDescriptor[4] & 128) != 0)
                             {
-                                colorTableBits = (int)(array[4] & 7);
+                                colorTableBits = (int)(screenDescriptor[4] & 7);
                                 hasGlobalColorTable = true;
                             }
                             else
                             {
                                 hasGlobalColorTable = false;
                             }
-                            array[4] = (byte)(array[4] & 120);
-                            binaryWriter.Write(array);
+                            screenDescriptor[4] = (byte)(screenDescriptor[4] & 120);
+                            binaryWriter.Write(screenDescriptor);
                             binaryWriter.Write(MainClass.GetAppricationExtension(loopCount));
                         }
                         else
@@ -361,30 +361,30 @@ namespace Xprite
                             colorTableBits = memoryStream.ReadByte() & 7;
                             memoryStream.Position += 2L;
                         }
-                        byte[] array2 = null;
+                        byte[] colorTable = null;
                         if (hasGlobalColorTable)
                         {
-                            array2 = MainClass.ReadBytes(memoryStream, (int)Math.Round(Math.Pow(2.0, (double)(colorTableBits + 1))) * 3);
+                            colorTable = MainClass.ReadBytes(memoryStream, (int)Math.Round(Math.Pow(2.0, (double)(colorTableBits + 1))) * 3);
                         }
                         binaryWriter.Write(MainClass.GetGraphicControlExtension(delayTime));
                         if (memoryStream.GetBuffer()[(int)memoryStream.Position] == 33)
                         {
                             memoryStream.Position += 8L;
                         }
-                        byte[] array3 = MainClass.ReadBytes(memoryStream, 10);
-                        if (!hasGlobalColorTable || (array3[9] & 128) != 0)
+                        byte[] imageDescriptor = MainClass.ReadBytes(memoryStream, 10);
+                        if (!hasGlobalColorTable || (imageDescriptor[9] & 128) != 0)
                         {
-                            if ((array3[9] & 128) == 0)
+                            if ((imageDescriptor[9] & 128) == 0)
                             {
                                 throw new Exception("Not found color table.");
                             }
-                            colorTableBits = (int)(array3[9] & 7);
-                            array2 = MainClass.ReadBytes(memoryStream, (int)Math.Round(Math.Pow(2.0, (double)(colorTableBits + 1))) * 3);
+                            colorTableBits = (int)(imageDescriptor[9] & 7);
+                            colorTable = MainClass.ReadBytes(memoryStream, (int)Math.Round(Math.Pow(2.0, (double)(colorTableBits + 1))) * 3);
                         }
-                        array3[9] |= 128;
-                        array3[9] |= (byte)colorTableBits;
-                        binaryWriter.Write(array3);
-                        binaryWriter.Write(array2);
+                        imageDescriptor[9] |= 128;
+                        imageDescriptor[9] |= (byte)colorTableBits;
+                        binaryWriter.Write(imageDescriptor);
+                        binaryWriter.Write(colorTable);
                         binaryWriter.Write(MainClass.ReadBytes(memoryStream, (int)(memoryStream.Length - memoryStream.Position - 1L)));
                         if (i == lastImage)
                         {
