@@ -20,7 +20,7 @@ namespace Xprite
 			System.IO.StreamReader stm = new System.IO.StreamReader(path);
 			try
 			{
-			int myAsset = Conversions.ToInteger(stm.ReadLine()); // 現在のバージョンを伝える情報
+			int version = Conversions.ToInteger(stm.ReadLine()); // 現在のバージョンを伝える情報
 			canvasW = Conversions.ToInteger(stm.ReadLine()); // 画面の幅
 			canvasH = Conversions.ToInteger(stm.ReadLine()); // 画面の高さ
 			guidX = Conversions.ToInteger(stm.ReadLine()); // ガイド線の横座標
@@ -28,20 +28,15 @@ namespace Xprite
 
 			changeSize(ref canvasW, ref canvasH);
 
-			object result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null)
-			);
-			object objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			string name = "load";
-			object[] array = new object[2] { stm, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
-			object[] array2 = array;
-			bool[] array3 = new bool[2] { true, false };
+			object assetData = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
+			object[] loadArgs = new object[2] { stm, RuntimeHelpers.GetObjectValue(frmAsset.Ins) };
+			bool[] copyBack = new bool[2] { true, false };
 			object obj =
-				NewLateBinding.LateGet(objectValue2, null, name, array2, null, null, array3);
-			if (array3[0])
+				NewLateBinding.LateGet(assetData, null, "load", loadArgs, null, null, copyBack);
+			if (copyBack[0])
 			{
 				stm = (System.IO.StreamReader)Conversions.ChangeType(
-					RuntimeHelpers.GetObjectValue(array2[0]),
+					RuntimeHelpers.GetObjectValue(loadArgs[0]),
 					typeof(System.IO.StreamReader)
 				);
 			}
@@ -53,14 +48,7 @@ namespace Xprite
 
 			reset();
 			totalSec = Conversions.ToSingle(stm.ReadLine());
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { totalSec.ToString() };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null), null, "Text", new object[1] { totalSec.ToString() }, null, null, false, true);
 			i = 0;
 			do
 			{
@@ -69,7 +57,7 @@ namespace Xprite
 				{
 					i++;
 				}
-			} while (i <= 3);
+			} while (i <= UserDataCount - 1);
 
 			float num3 = 0f;
 			float num2 = totalSec - 1f;
@@ -83,50 +71,22 @@ namespace Xprite
 					{
 						j++;
 					}
-				} while (j <= 3);
+				} while (j <= UserDataCount - 1);
 			}
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData1", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[0][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData2", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[1][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData2", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[1][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData3", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[2][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData3", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[2][0]) }, null, null, false, true);
 
-			result = RuntimeHelpers.GetObjectValue(
-				NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData4", new object[0], null, null, null)
-			);
-			objectValue2 = RuntimeHelpers.GetObjectValue(result);
-			name = "Text";
-			array = new object[1] { RuntimeHelpers.GetObjectValue(userData[3][0]) };
-			array2 = array;
-			NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+			NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtUserData4", new object[0], null, null, null), null, "Text", new object[1] { RuntimeHelpers.GetObjectValue(userData[3][0]) }, null, null, false, true);
 
 			while (stm.Peek() > -1)
 			{
-				int num_of_use = Conversions.ToInteger(stm.ReadLine());
+				int pauseIndex = Conversions.ToInteger(stm.ReadLine());
 				i = 0;
-				int num4 = Conversions.ToInteger(
+				int lastAsset = Conversions.ToInteger(
 					Operators.SubtractObject(
 						NewLateBinding.LateGet(
 							NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null),
@@ -140,23 +100,23 @@ namespace Xprite
 						1
 					)
 				);
-				for (j = i; j <= num4; j++)
+				for (j = i; j <= lastAsset; j++)
 				{
-					((PauseClass)pauses[num_of_use]).set_X(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Y(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_xScale(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_yScale(j, Conversions.ToDouble(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Angle(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Depth(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Left(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Top(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Right(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Bottom(j, Conversions.ToInteger(stm.ReadLine()));
-					int val_of_exist = Conversions.ToInteger(stm.ReadLine());
-					((PauseClass)pauses[num_of_use]).set_Red(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Green(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use]).set_Blue(j, Conversions.ToInteger(stm.ReadLine()));
-					((PauseClass)pauses[num_of_use])[0] = true;
+					((PauseClass)pauses[pauseIndex]).set_X(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Y(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_xScale(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_yScale(j, Conversions.ToDouble(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Angle(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Depth(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Left(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Top(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Right(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Bottom(j, Conversions.ToInteger(stm.ReadLine()));
+					int alpha = Conversions.ToInteger(stm.ReadLine());
+					((PauseClass)pauses[pauseIndex]).set_Red(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Green(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex]).set_Blue(j, Conversions.ToInteger(stm.ReadLine()));
+					((PauseClass)pauses[pauseIndex])[0] = true;
 				}
 			}
 			stm.Close();
@@ -185,14 +145,7 @@ namespace Xprite
 				)
 			)
 			{
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null)
-				);
-				objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				name = "SelectedIndex";
-				array = new object[1] { 0 };
-				array2 = array;
-				NewLateBinding.LateSetComplex(objectValue2, null, name, array2, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmAsset.Ins, null, "lstAsset", new object[0], null, null, null), null, "SelectedIndex", new object[1] { 0 }, null, null, false, true);
 			}
 			frameIndex = 0;
 			blt(nowFrame);
@@ -264,7 +217,7 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 3);
+						} while (num2 <= UserDataCount - 1);
 					}
 				}
 				else if (value < motionSec) // 総秒数を減らす
@@ -308,7 +261,7 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 7);
+						} while (num2 <= tlCount - 1);
 					}
 
 					int num9 = 0;
@@ -325,12 +278,11 @@ namespace Xprite
 							{
 								num2++;
 							}
-						} while (num2 <= 3);
+						} while (num2 <= UserDataCount - 1);
 					}
 				}
 				motionSec = value;
 				totalFrame = checked((int)Math.Round(motionSec));
-				object result = null;
 				if (
 					Operators.ConditionalCompareObjectGreater(
 						NewLateBinding.LateGet(
@@ -347,13 +299,7 @@ namespace Xprite
 					)
 				)
 				{
-					object objectValue = RuntimeHelpers.GetObjectValue(
-						NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null)
-					);
-					string name = "Value";
-					object[] array = new object[1] { checked(totalFrame - 1) };
-					object[] array2 = array;
-					NewLateBinding.LateSetComplex(objectValue, null, name, array2, null, null, false, true);
+					NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Value", new object[1] { checked(totalFrame - 1) }, null, null, false, true);
 				}
 
 				nowFrame = Conversions.ToInteger(
@@ -367,22 +313,8 @@ namespace Xprite
 						null
 					)
 				);
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null)
-				);
-				object objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				string name2 = "Text";
-				object[] array3 = new object[1] { motionSec.ToString() };
-				object[] array4 = array3;
-				NewLateBinding.LateSetComplex(objectValue2, null, name2, array4, null, null, false, true);
-				result = RuntimeHelpers.GetObjectValue(
-					NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null)
-				);
-				objectValue2 = RuntimeHelpers.GetObjectValue(result);
-				name2 = "Maximum";
-				array3 = new object[1] { checked(totalFrame - 1) };
-				array4 = array3;
-				NewLateBinding.LateSetComplex(objectValue2, null, name2, array4, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "txtTotalFrame", new object[0], null, null, null), null, "Text", new object[1] { motionSec.ToString() }, null, null, false, true);
+				NewLateBinding.LateSetComplex(NewLateBinding.LateGet(frmFrame.Ins, null, "scrFrame", new object[0], null, null, null), null, "Maximum", new object[1] { checked(totalFrame - 1) }, null, null, false, true);
 				blt(nowFrame);
 			}
 		}
@@ -403,7 +335,7 @@ namespace Xprite
 					{
 						((PauseClass)arrayList[arrayList.Count - 1])[i] = ((PauseClass)pauses[num3])[i];
 						i++;
-					} while (i <= 7);
+					} while (i <= tlCount - 1);
 					i = 0;
 					do
 					{
@@ -456,10 +388,10 @@ namespace Xprite
 						((PauseClass)arrayList[arrayList.Count - 1]).rY[i] = ((PauseClass)pauses[num3]).rY[i];
 						((PauseClass)arrayList[arrayList.Count - 1]).tlGroup[i] = ((PauseClass)pauses[num3]).tlGroup[i];
 						i++;
-					} while (i <= 249);
+					} while (i <= unitCount - 1);
 				}
 
-				ArrayList[] array = new ArrayList[4];
+				ArrayList[] array = new ArrayList[UserDataCount];
 				i = 0;
 				do
 				{
@@ -471,7 +403,7 @@ namespace Xprite
 						array[i].Add(RuntimeHelpers.GetObjectValue(userData[i][j]));
 					}
 					i++;
-				} while (i <= 3);
+				} while (i <= UserDataCount - 1);
 
 				pauses = new ArrayList();
 				int num6 = 0;
@@ -491,7 +423,7 @@ namespace Xprite
 						userData[i].Add("");
 					}
 					i++;
-				} while (i <= 3);
+				} while (i <= UserDataCount - 1);
 
 				double num10 = (double)newFrame / (double)oldFrame;
 				int num11 = 0;
@@ -510,7 +442,7 @@ namespace Xprite
 						{
 							((PauseClass)pauses[num13])[i] = ((PauseClass)arrayList[n])[i];
 							i++;
-						} while (i <= 7);
+						} while (i <= tlCount - 1);
 						
 						i = 0;
 						do
@@ -534,14 +466,14 @@ namespace Xprite
 							((PauseClass)pauses[num13]).rY[i] = ((PauseClass)arrayList[n]).rY[i];
 							((PauseClass)pauses[num13]).tlGroup[i] = ((PauseClass)arrayList[n]).tlGroup[i];
 							i++;
-						} while (i <= 249);
+						} while (i <= unitCount - 1);
 						
 						i = 0;
 						do
 						{
 							userData[i][num13] = RuntimeHelpers.GetObjectValue(array[i][n]);
 							i++;
-						} while (i <= 3);
+						} while (i <= UserDataCount - 1);
 					}
 				}
 
@@ -601,7 +533,7 @@ namespace Xprite
 						return true;
 					}
 					i++;
-				} while (i <= 7);
+				} while (i <= tlCount - 1);
 				return false;
 			}
 		}
@@ -627,7 +559,7 @@ namespace Xprite
 					pause.set_yScale(num, pause.get_yScale(num) * ratio);
 					num++;
 				}
-			} while (num <= 249);
+			} while (num <= unitCount - 1);
 			blt(nowFrame);
 		}
 
@@ -662,7 +594,7 @@ namespace Xprite
 					Conversions.ToInteger(g.get_texHeight(index))
 				);
 				num = checked(num + 1);
-			} while (num <= 249);
+			} while (num <= unitCount - 1);
 			blt(nowFrame);
 		}
 

@@ -8,10 +8,10 @@ namespace Xprite
     {
         private void bltHandle()
         {
-            object assetList = NewLateBinding.LateGet(frmAsset.Ins, (Type)null, "a", new object[0], (string[])null, (Type[])null, (bool[])null);
+            object assetList = NewLateBinding.LateGet(frmAsset.Ins, null, "a", new object[0], null, null, null);
             object[] assetArgs = new object[] { nowEdit };
             bool[] copyBack = new bool[] { true };
-            object assetResult = NewLateBinding.LateGet(assetList, (Type)null, "getAssetID", assetArgs, (string[])null, (Type[])null, copyBack);
+            object assetResult = NewLateBinding.LateGet(assetList, null, "getAssetID", assetArgs, null, null, copyBack);
             if (copyBack[0])
             {
                 this.nowEdit = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(assetArgs[0]), typeof(int));
@@ -21,7 +21,7 @@ namespace Xprite
             {
                 PauseClass pause = (PauseClass)pauses[nowFrame];
                 object[] sizeArgs = new object[] { RuntimeHelpers.GetObjectValue(g.get_texHeight(nowAsset)), RuntimeHelpers.GetObjectValue(g.get_texWidth(nowAsset)) };
-                int radius = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet((object)null, typeof(Math), "Max", sizeArgs, (string[])null, (Type[])null, (bool[])null), (object)(pause.get_xScale(nowEdit) + pause.get_yScale(nowEdit))), (object)20));
+                int radius = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", sizeArgs, null, null, null), pause.get_xScale(nowEdit) + pause.get_yScale(nowEdit)), 20));
                 int layer;
                 float x1;
                 float y1;
@@ -34,7 +34,7 @@ namespace Xprite
                 byte red;
                 byte green;
                 byte blue;
-                if (hoverMode == 2 | catchMode == 2)
+                if (hoverMode == CATCH_ROTATE | catchMode == CATCH_ROTATE)
                 {
                     if (radius >= 40)
                     {
@@ -172,7 +172,7 @@ namespace Xprite
                     alpha = (byte)Math.Round(255 * handleAlpha / 100.0);
                     red = byte.MaxValue; green = 0; blue = 0;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
-                    if (hoverMode == 3 | catchMode == 3)
+                    if (hoverMode == CATCH_SCALEX | catchMode == CATCH_SCALEX)
                     {
                         layer = 0;
                         x1 = (float)(pause.get_X(nowEdit) - handleOffset + handleSize * 0.5 + Math.Cos(pause.get_Angle(nowEdit) * PI / 180.0) * handleSize * 0.35 - 4.0);
@@ -200,7 +200,7 @@ namespace Xprite
                     alpha = (byte)Math.Round(255 * handleAlpha / 100.0);
                     red = 0; green = 0; blue = byte.MaxValue;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
-                    if (hoverMode == 4 | catchMode == 4)
+                    if (hoverMode == CATCH_SCALEY | catchMode == CATCH_SCALEY)
                     {
                         layer = 0;
                         x1 = (float)(pause.get_X(nowEdit) - handleOffset + handleSize * 0.5 + Math.Cos((pause.get_Angle(nowEdit) + 90) * PI / 180.0) * handleSize * 0.35 - 4.0);
@@ -221,7 +221,7 @@ namespace Xprite
                         g.bltBox(ref layer, ref x1, ref y1, ref boxWidth, ref boxHeight, ref alpha, ref red, ref green, ref blue);
                     }
                 }
-                if ((hoverMode == 5 | hoverMode == 1))
+                if ((hoverMode == CATCH_MOVE_X | hoverMode == CATCH_MOVE))
                 {
                     layer = 0;
                     x1 = (float)(pause.get_X(nowEdit) + radius * 0.5 - 16.0);
@@ -248,7 +248,7 @@ namespace Xprite
                     red = byte.MaxValue; green = byte.MaxValue; blue = 0;
                     g.bltLineB(ref layer, ref x1, ref y1, ref x2, ref y2, ref alpha, ref red, ref green, ref blue);
                 }
-                if ((hoverMode == 6 | hoverMode == 1))
+                if ((hoverMode == CATCH_MOVE_Y | hoverMode == CATCH_MOVE))
                 {
                     layer = 0;
                     x1 = (float)(pause.get_X(nowEdit) + radius * 0.5);

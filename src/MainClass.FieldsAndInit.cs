@@ -81,8 +81,8 @@ namespace Xprite {
 
         private MainClass() {
             this.isInit = false;
-            this.groupSelect = new bool[8];
-            this.copiedGroup = new bool[8];
+            this.groupSelect = new bool[tlCount];
+            this.copiedGroup = new bool[tlCount];
             this.motionSec = 30f;
             this.totalFrame = (int) Math.Round((double) this.motionSec);
             this.screenRatio = 1f;
@@ -92,7 +92,7 @@ namespace Xprite {
             this.rotShift = 1;
             this.scaleRaw = 1;
             this.scaleShift = 10;
-            this.userData = new ArrayList[4];
+            this.userData = new ArrayList[UserDataCount];
             this.isTrimMode = false;
             this.isHandleActivate = true;
             this.isHandle = true;
@@ -111,7 +111,7 @@ namespace Xprite {
             this.outlineWidth = 2.0;
             this.handleAlpha = 100;
             this.isFK = true;
-            this.Ghost = new GhostClass[0x10];
+            this.Ghost = new GhostClass[GHOST_COUNT];
             this.catchMode = -1;
             this.bgColor = Color.FromArgb(0xff, 0x40, 0x40, 0x40);
             this.guidColor = Color.FromArgb(0xff, 0, 0xff, 0xff);
@@ -137,12 +137,12 @@ namespace Xprite {
             this.pauses = new ArrayList();
             int lastFrame = this.totalFrame;
             for (int i = 0; i <= lastFrame; i++) {
-                this.pauses.Add(new PauseClass(250));
+                this.pauses.Add(new PauseClass(unitCount));
             }
             ((PauseClass) this.pauses[0])[0] = true;
             this.nowEdit = 0;
             this.nowFrame = 0;
-            for (int j = 0; j <= 3; j++) {
+            for (int j = 0; j <= UserDataCount - 1; j++) {
                 this.userData[j] = new ArrayList();
             }
             int lastIndex = this.totalFrame - 1;
@@ -152,7 +152,7 @@ namespace Xprite {
                 this.userData[2].Add("");
                 this.userData[3].Add("");
             }
-            for (int m = 0; m <= 15; m++) {
+            for (int m = 0; m <= GHOST_COUNT - 1; m++) {
                 this.Ghost[m] = new GhostClass();
             }
             this.groupSelect[0] = true;
@@ -215,9 +215,9 @@ namespace Xprite {
             int texID = Conversions.ToInteger(asset);
             int size = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", new object[] { RuntimeHelpers.GetObjectValue(this.g.get_texHeight(texID)), RuntimeHelpers.GetObjectValue(this.g.get_texWidth(texID)) }, null, null, null), ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit) + ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit)), 20));
             switch (this.hoverMode) {
-                case 1:
-                case 5:
-                case 6:
+                case CATCH_MOVE:
+                case CATCH_MOVE_X:
+                case CATCH_MOVE_Y:
                     this.catchMode = this.hoverMode;
                     this.catchX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit));
                     this.catchY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit));
@@ -227,30 +227,30 @@ namespace Xprite {
                     this.lastY = this.catchY;
                     return;
 
-                case 2:
-                    this.catchMode = 2;
+                case CATCH_ROTATE:
+                    this.catchMode = CATCH_ROTATE;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchX = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) + (size * 0.5)));
-                    this.catchY = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) + (size * 0.5)));
+                    this.catchX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) + (size * 0.5));
+                    this.catchY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) + (size * 0.5));
                     this.lastX = this.catchMem;
                     return;
 
-                case 3:
-                    this.catchMode = 3;
+                case CATCH_SCALEX:
+                    this.catchMode = CATCH_SCALEX;
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchMemX = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
-                    this.catchMemY = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
+                    this.catchMemX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
+                    this.catchMemY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
                     return;
 
-                case 4:
-                    this.catchMode = 4;
+                case CATCH_SCALEY:
+                    this.catchMode = CATCH_SCALEY;
                     this.catchX = x;
                     this.catchY = y;
                     this.catchMem = ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit);
-                    this.catchMemX = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
-                    this.catchMemY = (int) Math.Round((double) ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
+                    this.catchMemX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit));
+                    this.catchMemY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit));
                     return;
             }
             bool flag = false;
@@ -276,8 +276,8 @@ namespace Xprite {
                 }
                 bounds[1] = RuntimeHelpers.GetObjectValue(this.g.get_texWidth(Conversions.ToInteger(widthID)));
                 size = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(NewLateBinding.LateGet(null, typeof(Math), "Max", bounds, null, null, null), ((PauseClass) this.pauses[this.nowFrame]).get_xScale(i) + ((PauseClass) this.pauses[this.nowFrame]).get_yScale(i)), 40));
-                int centerX = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_X(i) + size));
-                int centerY = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).get_Y(i) + size));
+                int centerX = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_X(i) + size);
+                int centerY = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).get_Y(i) + size);
                 if (Conversions.ToBoolean(Operators.AndObject(((x - centerX) * (x - centerX)) + ((y - centerY) * (y - centerY)) <= (size * size), Operators.CompareObjectNotEqual(i, NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmAsset.Ins), null, "lstAsset", new object[0], null, null, null)), null, "SelectedIndex", new object[0], null, null, null), false)))) {
                     NewLateBinding.LateSetComplex(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(RuntimeHelpers.GetObjectValue(frmAsset.Ins), null, "lstAsset", new object[0], null, null, null)), null, "SelectedIndex", new object[] { i }, null, null, false, true);
                     this.isHandleActivate = true;
@@ -292,18 +292,18 @@ namespace Xprite {
             if (this.catchMode > 0) {
                 this.catchMode = -1;
                 switch (this.hoverMode) {
-                    case 1:
-                    case 5:
-                    case 6:
+                    case CATCH_MOVE:
+                    case CATCH_MOVE_X:
+                    case CATCH_MOVE_Y:
                         if ((this.catchMemX != ((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit)) || (this.catchMemY != ((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit))) {
                             this.undo.doTransNode(this.catchMemX, this.catchMemY, this.nowEdit, this.nowFrame);
-                            ((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) - this.catchMemX)));
-                            ((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] = (int) Math.Round((double) (((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) - this.catchMemY)));
+                            ((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).rX[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_X(this.nowEdit) - this.catchMemX));
+                            ((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] = (int) Math.Round(((PauseClass) this.pauses[this.nowFrame]).rY[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Y(this.nowEdit) - this.catchMemY));
                         }
                         ((PauseClass) this.pauses[this.nowFrame])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
                         break;
 
-                    case 2:
+                    case CATCH_ROTATE:
                         if (this.catchMem != ((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit)) {
                             this.undo.doRotateNode(this.catchMem, this.nowEdit, this.nowFrame);
                             ((PauseClass) this.pauses[this.nowFrame]).rAngle[this.nowEdit] = ((PauseClass) this.pauses[this.nowFrame]).rAngle[this.nowEdit] + (((PauseClass) this.pauses[this.nowFrame]).get_Angle(this.nowEdit) - this.catchMem);
@@ -311,8 +311,8 @@ namespace Xprite {
                         ((PauseClass) this.pauses[this.nowFrame])[((PauseClass) this.pauses[this.nowFrame]).tlGroup[this.nowEdit]] = true;
                         break;
 
-                    case 3:
-                    case 4:
+                    case CATCH_SCALEX:
+                    case CATCH_SCALEY:
                         if ((this.catchMemX != ((PauseClass) this.pauses[this.nowFrame]).get_xScale(this.nowEdit)) || (this.catchMemY != ((PauseClass) this.pauses[this.nowFrame]).get_yScale(this.nowEdit))) {
                             this.undo.doScaleNode(this.catchMemX, this.catchMemY, this.nowEdit, this.nowFrame);
                         }
